@@ -1,0 +1,748 @@
+using System;
+using System.Collections.Generic;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class SerializeInterface : TypeModel
+{
+    /// <summary>
+    /// Reads one KillAction body. Pass null to get a fresh object, or pass an existing instance to
+    /// merge into it. Fields absent from the input keep their current values, and if a scalar field
+    /// appears twice the last value wins.
+    /// </summary>
+    private static global::Cmd.KillAction Read(global::Cmd.KillAction a, ProtoReader b)
+    {
+        int i;
+        // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
+        // loop. Each iteration consumes exactly one field.
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    // The object is created only once a field arrives, and NoteObject registers it
+                    // with the reader before any value is stored in it.
+                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.target = b.ReadInt32();
+                    break;
+                case 2:
+                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.count = b.ReadInt32();
+                    break;
+                default:
+                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    // Unknown field numbers go into the object's extension data instead of being
+                    // dropped. A field sent by a newer peer therefore survives a read followed by
+                    // a write.
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        // Empty input still yields a new default object, so this method never returns null.
+        if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Each list element is written as its own field 1 entry. A null list and an empty list both
+    /// write nothing, so they read back the same.
+    /// </summary>
+    private static void Write(global::Cmd.KillAction_List a, ProtoWriter b)
+    {
+        // Only the exact type is accepted. A subclass throws, since its extra members would not be
+        // written.
+        if (a.GetType() != typeof(global::Cmd.KillAction_List)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.KillAction_List), a.GetType());
+        {
+            List<global::Cmd.KillAction> _item1 = a.list;
+            if (_item1 != null)
+            {
+                List<global::Cmd.KillAction>.Enumerator en = _item1.GetEnumerator();
+                while (en.MoveNext())
+                {
+                    // Tag for field 1 with wire type String is (1 << 3) | 2 = 0x0A, followed by
+                    // the length prefix and the element body.
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    // StartSubItem and EndSubItem must pair around exactly one nested Write, and
+                    // the token lets the writer fill in the body length. Every element must be
+                    // non-null because the nested Write calls GetType on it.
+                    SubItemToken token = ProtoWriter.StartSubItem(en.Current, b);
+                    Write(en.Current, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            }
+        }
+        // Fields kept from an earlier read are re-emitted after the known fields. Protobuf readers
+        // accept fields in any order.
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Repeated field 1 entries may be interleaved with other fields, and each run of them is
+    /// handled by case 1.
+    /// </summary>
+    private static global::Cmd.KillAction_List Read(global::Cmd.KillAction_List a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a.list;
+                        if (t == null) t = new List<global::Cmd.KillAction>();
+                        // The field number is saved so the loop below can consume the following
+                        // entries of the same field without going back to the switch.
+                        int fn = b.FieldNumber;
+                        do
+                        {
+                            // Each entry is a length-delimited body. StartSubItem limits the
+                            // nested Read to that length, and EndSubItem moves past it, so a short
+                            // nested read cannot spill into the next field.
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            // Passing null makes the nested Read build a new KillAction for every
+                            // entry, so no two entries share an instance.
+                            global::Cmd.KillAction item = Read((global::Cmd.KillAction)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            t.Add(item);
+                        }
+                        while (b.TryReadFieldHeader(fn));
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    private static void Write(global::Cmd.OtherTower_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.OtherTower_Response)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.OtherTower_Response), a.GetType());
+        {
+            int _tmp = a.toweridx;
+            // Zero is never written, so 0 and an absent field look the same on the wire. A reader
+            // leaves the field at its default, or at its earlier value when merging.
+            if (_tmp != 0)
+            {
+                // Tag for field 1 with wire type Variant is (1 << 3) | 0 = 0x08.
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                // Varint encoding: 300 becomes the two bytes 0xAC 0x02. A negative int32 is
+                // sign-extended and always takes ten bytes.
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.enter;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.reset;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.cdtime;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Field numbers 1 to 4 must match the ones Write uses above. Any other number goes to
+    /// extension data instead of failing the read.
+    /// </summary>
+    private static global::Cmd.OtherTower_Response Read(global::Cmd.OtherTower_Response a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.toweridx = b.ReadInt32();
+                    break;
+                case 2:
+                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.enter = b.ReadInt32();
+                    break;
+                case 3:
+                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.reset = b.ReadInt32();
+                    break;
+                case 4:
+                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.cdtime = b.ReadInt32();
+                    break;
+                default:
+                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Same layout as KillAction_List, with one field 1 sub-item per OtherTower_Response.
+    /// </summary>
+    private static void Write(global::Cmd.OtherTower_List a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.OtherTower_List)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.OtherTower_List), a.GetType());
+        {
+            List<global::Cmd.OtherTower_Response> _item1 = a.list;
+            if (_item1 != null)
+            {
+                List<global::Cmd.OtherTower_Response>.Enumerator en = _item1.GetEnumerator();
+                while (en.MoveNext())
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    SubItemToken token = ProtoWriter.StartSubItem(en.Current, b);
+                    Write(en.Current, b);
+                    ProtoWriter.EndSubItem(token, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.OtherTower_List Read(global::Cmd.OtherTower_List a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a.list;
+                        if (t == null) t = new List<global::Cmd.OtherTower_Response>();
+                        int fn = b.FieldNumber;
+                        do
+                        {
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            // A new OtherTower_Response is built for every entry, so a value
+                            // missing from one entry defaults to zero instead of carrying over
+                            // from the previous entry.
+                            global::Cmd.OtherTower_Response item = Read((global::Cmd.OtherTower_Response)null, b);
+                            ProtoReader.EndSubItem(token, b);
+                            t.Add(item);
+                        }
+                        while (b.TryReadFieldHeader(fn));
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// A zero levelidx or index is skipped like every other int field here, so a reader cannot tell
+    /// zero from absent.
+    /// </summary>
+    private static void Write(global::Cmd.StarReward a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.StarReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.StarReward), a.GetType());
+        {
+            int _tmp = a.levelidx;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.index;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.StarReward Read(global::Cmd.StarReward a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.levelidx = b.ReadInt32();
+                    break;
+                case 2:
+                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.index = b.ReadInt32();
+                    break;
+                default:
+                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    private static void Write(global::Cmd.TowerLevel a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.TowerLevel)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.TowerLevel), a.GetType());
+        {
+            int _tmp = a.levelidx;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.TowerLevel Read(global::Cmd.TowerLevel a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.levelidx = b.ReadInt32();
+                    break;
+                default:
+                    if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// rewardlist is written unpacked, with one field 3 tag per value. For [5, 7] the output is
+    /// 0x18 0x05 0x18 0x07, where 0x18 is (3 &lt;&lt; 3) | 0.
+    /// </summary>
+    private static void Write(global::Cmd.TowerReward a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.TowerReward)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.TowerReward), a.GetType());
+        {
+            int _tmp = a.levelidx;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.starnum;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            List<int> _item3 = a.rewardlist;
+            if (_item3 != null)
+            {
+                List<int>.Enumerator en = _item3.GetEnumerator();
+                // Duplicate values are written as separate entries and read back in the same
+                // order.
+                while (en.MoveNext()) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, b); ProtoWriter.WriteInt32(en.Current, b); }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.TowerReward Read(global::Cmd.TowerReward a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.levelidx = b.ReadInt32();
+                    break;
+                case 2:
+                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.starnum = b.ReadInt32();
+                    break;
+                case 3:
+                    {
+                        if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                        var t = a.rewardlist;
+                        if (t == null) t = new List<int>();
+                        // Field 3 is accepted in both encodings, because protobuf lets a writer
+                        // pack repeated varints. Wire type String means one length-prefixed block
+                        // of values; any other wire type means one tagged value per entry.
+                        if ((b.WireType != WireType.String))
+                        {
+                            // Unpacked run: values are read as long as the next header is still
+                            // field 3. TryReadFieldHeader consumes a header only when the field
+                            // number matches.
+                            int fn = b.FieldNumber;
+                            do t.Add(b.ReadInt32()); while (b.TryReadFieldHeader(fn));
+                        }
+                        else
+                        {
+                            // Packed block: HasSubValue keeps reading varints until the block's
+                            // length is used up. For example, 0x1A 0x02 0x05 0x07 is the field 3
+                            // tag ((3 << 3) | 2), a length of 2, then the values 5 and 7.
+                            SubItemToken token = ProtoReader.StartSubItem(b);
+                            while (ProtoReader.HasSubValue(WireType.Variant, b)) t.Add(b.ReadInt32());
+                            ProtoReader.EndSubItem(token, b);
+                        }
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Both strings are optional on the wire. A null and an empty string are both skipped, so a
+    /// reader cannot tell them apart.
+    /// </summary>
+    private static void Write(global::Cmd.LoginAC_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.LoginAC_Request)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.LoginAC_Request), a.GetType());
+        {
+            string _tmp = a.username;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    // The length prefix counts UTF-8 bytes, not characters, so "é" is written with
+                    // a length of 2.
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.password;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.LoginAC_Request Read(global::Cmd.LoginAC_Request a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        // If the reader yields null, the current value is kept, so merging into an
+                        // existing request never clears a field.
+                        string tmp = b.ReadString();
+                        t.username = tmp ?? t.username;
+                        break;
+                    }
+                case 2:
+                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.password = tmp ?? t.password;
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// A zero uid and a null or empty platuid are not written, so an all-default response has an
+    /// empty body.
+    /// </summary>
+    private static void Write(global::Cmd.LoginAC_Response a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.LoginAC_Response)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.LoginAC_Response), a.GetType());
+        {
+            int _tmp = a.uid;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            string _tmp = a.platuid;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// Field 1 is read as a varint int and field 2 as a string. The numbers must match the Write
+    /// above.
+    /// </summary>
+    private static global::Cmd.LoginAC_Response Read(global::Cmd.LoginAC_Response a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    a.uid = b.ReadInt32();
+                    break;
+                case 2:
+                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.platuid = tmp ?? t.platuid;
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Only deviceid is sent, so an empty deviceid produces an empty message body.
+    /// </summary>
+    private static void Write(global::Cmd.LoginVisitor_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.LoginVisitor_Request)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.LoginVisitor_Request), a.GetType());
+        {
+            string _tmp = a.deviceid;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    private static global::Cmd.LoginVisitor_Request Read(global::Cmd.LoginVisitor_Request a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.deviceid = tmp ?? t.deviceid;
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Field numbers here are deviceid 1, username 2 and password 3, unlike LoginAC_Request, where
+    /// username is 1. Each message has its own numbering, and changing any number breaks existing
+    /// peers.
+    /// </summary>
+    private static void Write(global::Cmd.BindingVisitor_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.BindingVisitor_Request)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.BindingVisitor_Request), a.GetType());
+        {
+            string _tmp = a.deviceid;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(1, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.username;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(2, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.password;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+    /// <summary>
+    /// A string that arrives twice keeps the last value read.
+    /// </summary>
+    private static global::Cmd.BindingVisitor_Request Read(global::Cmd.BindingVisitor_Request a, ProtoReader b)
+    {
+        int i;
+        while ((i = b.ReadFieldHeader()) > 0)
+        {
+            switch (i)
+            {
+                case 1:
+                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.deviceid = tmp ?? t.deviceid;
+                        break;
+                    }
+                case 2:
+                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.username = tmp ?? t.username;
+                        break;
+                    }
+                case 3:
+                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    {
+                        var t = a;
+                        string tmp = b.ReadString();
+                        t.password = tmp ?? t.password;
+                        break;
+                    }
+                default:
+                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    b.AppendExtensionData(a);
+                    break;
+            }
+        }
+        if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        return a;
+    }
+    /// <summary>
+    /// Fields are written in field-number order: the two ints first, then the strings in fields 3
+    /// to 6, each skipped when zero, null or empty.
+    /// </summary>
+    private static void Write(global::Cmd.LoginP_Request a, ProtoWriter b)
+    {
+        if (a.GetType() != typeof(global::Cmd.LoginP_Request)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.LoginP_Request), a.GetType());
+        {
+            int _tmp = a.uid;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            int _tmp = a.srvidx;
+            if (_tmp != 0)
+            {
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
+                ProtoWriter.WriteInt32(_tmp, b);
+            }
+        }
+        {
+            string _tmp = a.version;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(3, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.device;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(4, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.system;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(5, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        {
+            string _tmp = a.uniqueness;
+            if (_tmp != null)
+            {
+                if (!_tmp.Equals(""))
+                {
+                    ProtoWriter.WriteFieldHeader(6, WireType.String, b);
+                    ProtoWriter.WriteString(_tmp, b);
+                }
+            }
+        }
+        ProtoWriter.AppendExtensionData(a, b);
+    }
+}

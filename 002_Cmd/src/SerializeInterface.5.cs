@@ -1,0 +1,1106 @@
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class SerializeInterface : TypeModel {
+	/// <summary>
+	/// Reads a LobbyRole_Reponse from the current message or sub-item. Field 1 is a repeated
+	/// embedded message. Every other field number is kept as extension data, so it survives a later
+	/// Write. An input with no fields still yields a new instance, so this method never returns
+	/// null.
+	/// </summary>
+	private static Cmd.LobbyRole_Reponse Read(Cmd.LobbyRole_Reponse instance, ProtoReader source)
+	{
+		int num;
+		// ReadFieldHeader returns 0 at the end of the message or of the enclosing length-prefixed
+		// sub-item, and that ends the loop.
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.LobbyRole_Reponse lobbyRole_Reponse = new Cmd.LobbyRole_Reponse();
+					// The new object is registered with the reader through NoteObject before any
+					// field is read into it.
+					ProtoReader.NoteObject(lobbyRole_Reponse, source);
+					instance = lobbyRole_Reponse;
+				}
+				// Unknown fields are stored on the instance rather than skipped, so Write can
+				// append them back unchanged.
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.LobbyRole_Reponse lobbyRole_Reponse2 = new Cmd.LobbyRole_Reponse();
+					ProtoReader.NoteObject(lobbyRole_Reponse2, source);
+					instance = lobbyRole_Reponse2;
+				}
+				System.Collections.Generic.List<Cmd.GameRole_Reponse> list = instance.list;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<Cmd.GameRole_Reponse>();
+				}
+				int fieldNumber = source.FieldNumber;
+				// Consecutive entries of field 1 are drained here in one pass. If another field
+				// comes between them, control goes back to the outer loop, and a later run of
+				// field 1 enters this branch again.
+				do
+				{
+					System.Collections.Generic.List<Cmd.GameRole_Reponse> list2 = list;
+					// Each element is length-prefixed. EndSubItem checks that the nested read
+					// stopped exactly at that length and leaves the reader just after the element.
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					// Passing null makes the nested Read build a fresh element for every entry
+					// instead of merging into an earlier one.
+					Cmd.GameRole_Reponse item = Read((Cmd.GameRole_Reponse)null, source);
+					ProtoReader.EndSubItem(token, source);
+					list2.Add(item);
+				}
+				while (source.TryReadFieldHeader(fieldNumber));
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.LobbyRole_Reponse lobbyRole_Reponse3 = new Cmd.LobbyRole_Reponse();
+			ProtoReader.NoteObject(lobbyRole_Reponse3, source);
+			instance = lobbyRole_Reponse3;
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.CreateGuild_Request instance, ProtoWriter dest)
+	{
+		// Only the exact type is accepted. This writer knows only CreateGuild_Request's own
+		// fields, so it throws rather than silently dropping a subclass's extra members.
+		if (instance.GetType() != typeof(Cmd.CreateGuild_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.CreateGuild_Request), instance.GetType());
+		}
+		string guildname = instance.guildname;
+		if (guildname != null)
+		{
+			// Null and empty names are both omitted, so a reader leaves guildname at whatever the
+			// type initializes it to. For example, "abc" encodes as header 0x0A, length 0x03, then
+			// the three UTF-8 bytes.
+			if (guildname != "")
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(guildname, dest);
+			}
+		}
+		// Unknown fields kept by Read are written after the known ones. The reader accepts fields
+		// in any order.
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Field 1 is the guild name. Any other field is kept as extension data, and an empty input
+	/// still returns a new instance.
+	/// </summary>
+	private static Cmd.CreateGuild_Request Read(Cmd.CreateGuild_Request instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.CreateGuild_Request createGuild_Request = new Cmd.CreateGuild_Request();
+					ProtoReader.NoteObject(createGuild_Request, source);
+					instance = createGuild_Request;
+				}
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.CreateGuild_Request createGuild_Request2 = new Cmd.CreateGuild_Request();
+					ProtoReader.NoteObject(createGuild_Request2, source);
+					instance = createGuild_Request2;
+				}
+				Cmd.CreateGuild_Request createGuild_Request3 = instance;
+				string text = source.ReadString();
+				// The null check keeps a null result from replacing the current value.
+				if (text != null)
+				{
+					createGuild_Request3.guildname = text;
+				}
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.CreateGuild_Request createGuild_Request4 = new Cmd.CreateGuild_Request();
+			ProtoReader.NoteObject(createGuild_Request4, source);
+			instance = createGuild_Request4;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Writes fields 1 to 12 in ascending order and omits every 0 int and every null or empty
+	/// string. These field numbers are the wire contract with the peer, and renumbering breaks
+	/// decoding on either side.
+	/// </summary>
+	private static void Write(Cmd.Guild_Response instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.Guild_Response))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.Guild_Response), instance.GetType());
+		}
+		int guildidx = instance.guildidx;
+		if (guildidx != 0)
+		{
+			// A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. A
+			// guildidx of 300 then follows as 0xAC 0x02. A negative int32 takes ten bytes.
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildidx, dest);
+		}
+		string guildname = instance.guildname;
+		if (guildname != null)
+		{
+			if (guildname != "")
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(guildname, dest);
+			}
+		}
+		int chairmanuid = instance.chairmanuid;
+		if (chairmanuid != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(chairmanuid, dest);
+		}
+		string chairmanname = instance.chairmanname;
+		if (chairmanname != null)
+		{
+			if (chairmanname != "")
+			{
+				ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
+				ProtoWriter.WriteString(chairmanname, dest);
+			}
+		}
+		int memnum = instance.memnum;
+		if (memnum != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(memnum, dest);
+		}
+		int guildlv = instance.guildlv;
+		if (guildlv != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildlv, dest);
+		}
+		string notice = instance.notice;
+		if (notice != null)
+		{
+			if (notice != "")
+			{
+				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
+				ProtoWriter.WriteString(notice, dest);
+			}
+		}
+		int guildrank = instance.guildrank;
+		if (guildrank != 0)
+		{
+			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildrank, dest);
+		}
+		int guildexp = instance.guildexp;
+		if (guildexp != 0)
+		{
+			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildexp, dest);
+		}
+		int vicechairmannum = instance.vicechairmannum;
+		if (vicechairmannum != 0)
+		{
+			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(vicechairmannum, dest);
+		}
+		int elitistnum = instance.elitistnum;
+		if (elitistnum != 0)
+		{
+			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(elitistnum, dest);
+		}
+		int convfblv = instance.convfblv;
+		if (convfblv != 0)
+		{
+			// Field 12 still fits a one-byte header: (12 << 3) | 0 = 0x60. Fields 16 and up need
+			// two header bytes.
+			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(convfblv, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Dispatches on field numbers 1 to 12 through nested comparisons. Any other number is kept as
+	/// extension data. If a field repeats, the later value overwrites the earlier one, so the last
+	/// one wins.
+	/// </summary>
+	private static Cmd.Guild_Response Read(Cmd.Guild_Response instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									if (num != 7)
+									{
+										if (num != 8)
+										{
+											if (num != 9)
+											{
+												if (num != 10)
+												{
+													if (num != 11)
+													{
+														if (num != 12)
+														{
+															if (instance == null)
+															{
+																Cmd.Guild_Response guild_Response = new Cmd.Guild_Response();
+																ProtoReader.NoteObject(guild_Response, source);
+																instance = guild_Response;
+															}
+															source.AppendExtensionData(instance);
+														}
+														else
+														{
+															if (instance == null)
+															{
+																Cmd.Guild_Response guild_Response2 = new Cmd.Guild_Response();
+																ProtoReader.NoteObject(guild_Response2, source);
+																instance = guild_Response2;
+															}
+															// A value that was 0 on the sending side never
+															// arrives, so the field keeps its initial value
+															// instead of being set to 0.
+															instance.convfblv = source.ReadInt32();
+														}
+													}
+													else
+													{
+														if (instance == null)
+														{
+															Cmd.Guild_Response guild_Response3 = new Cmd.Guild_Response();
+															ProtoReader.NoteObject(guild_Response3, source);
+															instance = guild_Response3;
+														}
+														instance.elitistnum = source.ReadInt32();
+													}
+												}
+												else
+												{
+													if (instance == null)
+													{
+														Cmd.Guild_Response guild_Response4 = new Cmd.Guild_Response();
+														ProtoReader.NoteObject(guild_Response4, source);
+														instance = guild_Response4;
+													}
+													instance.vicechairmannum = source.ReadInt32();
+												}
+											}
+											else
+											{
+												if (instance == null)
+												{
+													Cmd.Guild_Response guild_Response5 = new Cmd.Guild_Response();
+													ProtoReader.NoteObject(guild_Response5, source);
+													instance = guild_Response5;
+												}
+												instance.guildexp = source.ReadInt32();
+											}
+										}
+										else
+										{
+											if (instance == null)
+											{
+												Cmd.Guild_Response guild_Response6 = new Cmd.Guild_Response();
+												ProtoReader.NoteObject(guild_Response6, source);
+												instance = guild_Response6;
+											}
+											instance.guildrank = source.ReadInt32();
+										}
+									}
+									else
+									{
+										if (instance == null)
+										{
+											Cmd.Guild_Response guild_Response7 = new Cmd.Guild_Response();
+											ProtoReader.NoteObject(guild_Response7, source);
+											instance = guild_Response7;
+										}
+										Cmd.Guild_Response guild_Response8 = instance;
+										// Strings arrive length-prefixed in UTF-8. An empty string
+										// is never written by the matching Write, so it only
+										// appears when the peer sends one explicitly.
+										string text = source.ReadString();
+										if (text != null)
+										{
+											guild_Response8.notice = text;
+										}
+									}
+								}
+								else
+								{
+									if (instance == null)
+									{
+										Cmd.Guild_Response guild_Response9 = new Cmd.Guild_Response();
+										ProtoReader.NoteObject(guild_Response9, source);
+										instance = guild_Response9;
+									}
+									instance.guildlv = source.ReadInt32();
+								}
+							}
+							else
+							{
+								if (instance == null)
+								{
+									Cmd.Guild_Response guild_Response10 = new Cmd.Guild_Response();
+									ProtoReader.NoteObject(guild_Response10, source);
+									instance = guild_Response10;
+								}
+								instance.memnum = source.ReadInt32();
+							}
+						}
+						else
+						{
+							if (instance == null)
+							{
+								Cmd.Guild_Response guild_Response11 = new Cmd.Guild_Response();
+								ProtoReader.NoteObject(guild_Response11, source);
+								instance = guild_Response11;
+							}
+							Cmd.Guild_Response guild_Response12 = instance;
+							string text2 = source.ReadString();
+							if (text2 != null)
+							{
+								guild_Response12.chairmanname = text2;
+							}
+						}
+					}
+					else
+					{
+						if (instance == null)
+						{
+							Cmd.Guild_Response guild_Response13 = new Cmd.Guild_Response();
+							ProtoReader.NoteObject(guild_Response13, source);
+							instance = guild_Response13;
+						}
+						instance.chairmanuid = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						Cmd.Guild_Response guild_Response14 = new Cmd.Guild_Response();
+						ProtoReader.NoteObject(guild_Response14, source);
+						instance = guild_Response14;
+					}
+					Cmd.Guild_Response guild_Response15 = instance;
+					string text3 = source.ReadString();
+					if (text3 != null)
+					{
+						guild_Response15.guildname = text3;
+					}
+				}
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.Guild_Response guild_Response16 = new Cmd.Guild_Response();
+					ProtoReader.NoteObject(guild_Response16, source);
+					instance = guild_Response16;
+				}
+				instance.guildidx = source.ReadInt32();
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.Guild_Response guild_Response17 = new Cmd.Guild_Response();
+			ProtoReader.NoteObject(guild_Response17, source);
+			instance = guild_Response17;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Both fields are skipped at 0. With idx and num both 0, the body holds nothing but extension
+	/// data.
+	/// </summary>
+	private static void Write(Cmd.GuildList_Request instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildList_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildList_Request), instance.GetType());
+		}
+		int idx = instance.idx;
+		if (idx != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(idx, dest);
+		}
+		int num = instance.num;
+		if (num != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(num, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Fields 1 and 2 map to idx and num. Others are kept as extension data, and an empty input
+	/// still returns a new instance.
+	/// </summary>
+	private static Cmd.GuildList_Request Read(Cmd.GuildList_Request instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (instance == null)
+					{
+						Cmd.GuildList_Request guildList_Request = new Cmd.GuildList_Request();
+						ProtoReader.NoteObject(guildList_Request, source);
+						instance = guildList_Request;
+					}
+					source.AppendExtensionData(instance);
+				}
+				else
+				{
+					if (instance == null)
+					{
+						Cmd.GuildList_Request guildList_Request2 = new Cmd.GuildList_Request();
+						ProtoReader.NoteObject(guildList_Request2, source);
+						instance = guildList_Request2;
+					}
+					instance.num = source.ReadInt32();
+				}
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildList_Request guildList_Request3 = new Cmd.GuildList_Request();
+					ProtoReader.NoteObject(guildList_Request3, source);
+					instance = guildList_Request3;
+				}
+				instance.idx = source.ReadInt32();
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildList_Request guildList_Request4 = new Cmd.GuildList_Request();
+			ProtoReader.NoteObject(guildList_Request4, source);
+			instance = guildList_Request4;
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.GuildList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildList), instance.GetType());
+		}
+		// A null list writes nothing, so a null list and an empty list look the same on the wire.
+		System.Collections.Generic.List<Cmd.Guild_Response> list = instance.list;
+		if (list != null)
+		{
+			using (System.Collections.Generic.List<Cmd.Guild_Response>.Enumerator enumerator = list.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					Cmd.Guild_Response guild_Response = enumerator.Current;
+					// Each element becomes its own field 1 entry with header 0x0A, followed by a
+					// length that StartSubItem and EndSubItem fill in. The list is not packed.
+					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(guild_Response, dest);
+					// The element's own unknown fields are written inside its sub-item, not on the
+					// outer message.
+					Write(guild_Response, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Field 1 is a repeated Guild_Response. Each entry is read as a separate length-prefixed
+	/// sub-item, and other fields are kept as extension data.
+	/// </summary>
+	private static Cmd.GuildList Read(Cmd.GuildList instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.GuildList guildList = new Cmd.GuildList();
+					ProtoReader.NoteObject(guildList, source);
+					instance = guildList;
+				}
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildList guildList2 = new Cmd.GuildList();
+					ProtoReader.NoteObject(guildList2, source);
+					instance = guildList2;
+				}
+				System.Collections.Generic.List<Cmd.Guild_Response> list = instance.list;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<Cmd.Guild_Response>();
+				}
+				// FieldNumber is captured so that TryReadFieldHeader consumes only further entries
+				// of this same field.
+				int fieldNumber = source.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<Cmd.Guild_Response> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					// Null forces a fresh Guild_Response per entry. The nested read stops at the
+					// sub-item's length.
+					Cmd.Guild_Response guild_Response = Read((Cmd.Guild_Response)null, source);
+					ProtoReader.EndSubItem(token, source);
+					list2.Add(guild_Response);
+				}
+				while (source.TryReadFieldHeader(fieldNumber));
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildList guildList3 = new Cmd.GuildList();
+			ProtoReader.NoteObject(guildList3, source);
+			instance = guildList3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// All seven fields are int32 varints, each written only when nonzero. A 0 is therefore
+	/// indistinguishable from an absent field on the reading side.
+	/// </summary>
+	private static void Write(Cmd.RoleGuild_Response instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.RoleGuild_Response))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.RoleGuild_Response), instance.GetType());
+		}
+		int guildidx = instance.guildidx;
+		if (guildidx != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildidx, dest);
+		}
+		int guildpost = instance.guildpost;
+		if (guildpost != 0)
+		{
+			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildpost, dest);
+		}
+		int energytime = instance.energytime;
+		if (energytime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(energytime, dest);
+		}
+		int contribution = instance.contribution;
+		if (contribution != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(contribution, dest);
+		}
+		int convfbcount = instance.convfbcount;
+		if (convfbcount != 0)
+		{
+			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(convfbcount, dest);
+		}
+		int convfbtime = instance.convfbtime;
+		if (convfbtime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(convfbtime, dest);
+		}
+		int consumecb = instance.consumecb;
+		if (consumecb != 0)
+		{
+			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(consumecb, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Dispatches on fields 1 to 7, with any other number kept as extension data. A value that
+	/// repeats is overwritten by the last one read.
+	/// </summary>
+	private static Cmd.RoleGuild_Response Read(Cmd.RoleGuild_Response instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (num != 5)
+							{
+								if (num != 6)
+								{
+									if (num != 7)
+									{
+										if (instance == null)
+										{
+											Cmd.RoleGuild_Response roleGuild_Response = new Cmd.RoleGuild_Response();
+											ProtoReader.NoteObject(roleGuild_Response, source);
+											instance = roleGuild_Response;
+										}
+										source.AppendExtensionData(instance);
+									}
+									else
+									{
+										if (instance == null)
+										{
+											Cmd.RoleGuild_Response roleGuild_Response2 = new Cmd.RoleGuild_Response();
+											ProtoReader.NoteObject(roleGuild_Response2, source);
+											instance = roleGuild_Response2;
+										}
+										instance.consumecb = source.ReadInt32();
+									}
+								}
+								else
+								{
+									if (instance == null)
+									{
+										Cmd.RoleGuild_Response roleGuild_Response3 = new Cmd.RoleGuild_Response();
+										ProtoReader.NoteObject(roleGuild_Response3, source);
+										instance = roleGuild_Response3;
+									}
+									instance.convfbtime = source.ReadInt32();
+								}
+							}
+							else
+							{
+								if (instance == null)
+								{
+									Cmd.RoleGuild_Response roleGuild_Response4 = new Cmd.RoleGuild_Response();
+									ProtoReader.NoteObject(roleGuild_Response4, source);
+									instance = roleGuild_Response4;
+								}
+								instance.convfbcount = source.ReadInt32();
+							}
+						}
+						else
+						{
+							if (instance == null)
+							{
+								Cmd.RoleGuild_Response roleGuild_Response5 = new Cmd.RoleGuild_Response();
+								ProtoReader.NoteObject(roleGuild_Response5, source);
+								instance = roleGuild_Response5;
+							}
+							instance.contribution = source.ReadInt32();
+						}
+					}
+					else
+					{
+						if (instance == null)
+						{
+							Cmd.RoleGuild_Response roleGuild_Response6 = new Cmd.RoleGuild_Response();
+							ProtoReader.NoteObject(roleGuild_Response6, source);
+							instance = roleGuild_Response6;
+						}
+						instance.energytime = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						Cmd.RoleGuild_Response roleGuild_Response7 = new Cmd.RoleGuild_Response();
+						ProtoReader.NoteObject(roleGuild_Response7, source);
+						instance = roleGuild_Response7;
+					}
+					instance.guildpost = source.ReadInt32();
+				}
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.RoleGuild_Response roleGuild_Response8 = new Cmd.RoleGuild_Response();
+					ProtoReader.NoteObject(roleGuild_Response8, source);
+					instance = roleGuild_Response8;
+				}
+				instance.guildidx = source.ReadInt32();
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.RoleGuild_Response roleGuild_Response9 = new Cmd.RoleGuild_Response();
+			ProtoReader.NoteObject(roleGuild_Response9, source);
+			instance = roleGuild_Response9;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// A null or empty notice writes no field 1 at all. The message then carries only extension
+	/// data.
+	/// </summary>
+	private static void Write(Cmd.GuildNotice_Request instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildNotice_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildNotice_Request), instance.GetType());
+		}
+		string notice = instance.notice;
+		if (notice != null)
+		{
+			if (notice != "")
+			{
+				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+				ProtoWriter.WriteString(notice, dest);
+			}
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Field 1 is the notice text. Other fields are kept as extension data, and an empty input
+	/// still returns a new instance.
+	/// </summary>
+	private static Cmd.GuildNotice_Request Read(Cmd.GuildNotice_Request instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.GuildNotice_Request guildNotice_Request = new Cmd.GuildNotice_Request();
+					ProtoReader.NoteObject(guildNotice_Request, source);
+					instance = guildNotice_Request;
+				}
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildNotice_Request guildNotice_Request2 = new Cmd.GuildNotice_Request();
+					ProtoReader.NoteObject(guildNotice_Request2, source);
+					instance = guildNotice_Request2;
+				}
+				Cmd.GuildNotice_Request guildNotice_Request3 = instance;
+				string text = source.ReadString();
+				if (text != null)
+				{
+					guildNotice_Request3.notice = text;
+				}
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildNotice_Request guildNotice_Request4 = new Cmd.GuildNotice_Request();
+			ProtoReader.NoteObject(guildNotice_Request4, source);
+			instance = guildNotice_Request4;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// A type of 0 is not sent, so the peer sees the same bytes as for a message with no type.
+	/// </summary>
+	private static void Write(Cmd.GuildApplyList_Request instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildApplyList_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildApplyList_Request), instance.GetType());
+		}
+		int type = instance.type;
+		if (type != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(type, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Field 1 is read as an int32 varint. Any other field is kept as extension data.
+	/// </summary>
+	private static Cmd.GuildApplyList_Request Read(Cmd.GuildApplyList_Request instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.GuildApplyList_Request guildApplyList_Request = new Cmd.GuildApplyList_Request();
+					ProtoReader.NoteObject(guildApplyList_Request, source);
+					instance = guildApplyList_Request;
+				}
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildApplyList_Request guildApplyList_Request2 = new Cmd.GuildApplyList_Request();
+					ProtoReader.NoteObject(guildApplyList_Request2, source);
+					instance = guildApplyList_Request2;
+				}
+				instance.type = source.ReadInt32();
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildApplyList_Request guildApplyList_Request3 = new Cmd.GuildApplyList_Request();
+			ProtoReader.NoteObject(guildApplyList_Request3, source);
+			instance = guildApplyList_Request3;
+		}
+		return instance;
+	}
+
+	/// <summary>
+	/// Fields 1, 3 and 4 are int32 varints and field 2 is a string, each omitted at 0, null or
+	/// empty.
+	/// </summary>
+	private static void Write(Cmd.GuildApplyData instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildApplyData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildApplyData), instance.GetType());
+		}
+		int uid = instance.uid;
+		if (uid != 0)
+		{
+			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(uid, dest);
+		}
+		string username = instance.username;
+		if (username != null)
+		{
+			if (username != "")
+			{
+				ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
+				ProtoWriter.WriteString(username, dest);
+			}
+		}
+		int guildidx = instance.guildidx;
+		if (guildidx != 0)
+		{
+			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(guildidx, dest);
+		}
+		int applytime = instance.applytime;
+		if (applytime != 0)
+		{
+			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteInt32(applytime, dest);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Fields 1 to 4 map in the order uid, username, guildidx, applytime. Any other number is kept
+	/// as extension data.
+	/// </summary>
+	private static Cmd.GuildApplyData Read(Cmd.GuildApplyData instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (num != 2)
+				{
+					if (num != 3)
+					{
+						if (num != 4)
+						{
+							if (instance == null)
+							{
+								Cmd.GuildApplyData guildApplyData = new Cmd.GuildApplyData();
+								ProtoReader.NoteObject(guildApplyData, source);
+								instance = guildApplyData;
+							}
+							source.AppendExtensionData(instance);
+						}
+						else
+						{
+							if (instance == null)
+							{
+								Cmd.GuildApplyData guildApplyData2 = new Cmd.GuildApplyData();
+								ProtoReader.NoteObject(guildApplyData2, source);
+								instance = guildApplyData2;
+							}
+							instance.applytime = source.ReadInt32();
+						}
+					}
+					else
+					{
+						if (instance == null)
+						{
+							Cmd.GuildApplyData guildApplyData3 = new Cmd.GuildApplyData();
+							ProtoReader.NoteObject(guildApplyData3, source);
+							instance = guildApplyData3;
+						}
+						instance.guildidx = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (instance == null)
+					{
+						Cmd.GuildApplyData guildApplyData4 = new Cmd.GuildApplyData();
+						ProtoReader.NoteObject(guildApplyData4, source);
+						instance = guildApplyData4;
+					}
+					Cmd.GuildApplyData guildApplyData5 = instance;
+					string text = source.ReadString();
+					if (text != null)
+					{
+						guildApplyData5.username = text;
+					}
+				}
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildApplyData guildApplyData6 = new Cmd.GuildApplyData();
+					ProtoReader.NoteObject(guildApplyData6, source);
+					instance = guildApplyData6;
+				}
+				instance.uid = source.ReadInt32();
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildApplyData guildApplyData7 = new Cmd.GuildApplyData();
+			ProtoReader.NoteObject(guildApplyData7, source);
+			instance = guildApplyData7;
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.GuildApplyList instance, ProtoWriter dest)
+	{
+		if (instance.GetType() != typeof(Cmd.GuildApplyList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.GuildApplyList), instance.GetType());
+		}
+		System.Collections.Generic.List<Cmd.GuildApplyData> list = instance.list;
+		if (list != null)
+		{
+			using (System.Collections.Generic.List<Cmd.GuildApplyData>.Enumerator enumerator = list.GetEnumerator())
+			{
+				while (enumerator.MoveNext())
+				{
+					Cmd.GuildApplyData guildApplyData = enumerator.Current;
+					// Same layout as GuildList: one field 1 entry per element, header 0x0A, each
+					// with its own length prefix.
+					ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
+					SubItemToken token = ProtoWriter.StartSubItem(guildApplyData, dest);
+					Write(guildApplyData, dest);
+					ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	/// <summary>
+	/// Field 1 is a repeated GuildApplyData. Consecutive entries are read in one pass, and other
+	/// fields are kept as extension data.
+	/// </summary>
+	private static Cmd.GuildApplyList Read(Cmd.GuildApplyList instance, ProtoReader source)
+	{
+		int num;
+		while ((num = source.ReadFieldHeader()) > 0)
+		{
+			if (num != 1)
+			{
+				if (instance == null)
+				{
+					Cmd.GuildApplyList guildApplyList = new Cmd.GuildApplyList();
+					ProtoReader.NoteObject(guildApplyList, source);
+					instance = guildApplyList;
+				}
+				source.AppendExtensionData(instance);
+			}
+			else
+			{
+				if (instance == null)
+				{
+					Cmd.GuildApplyList guildApplyList2 = new Cmd.GuildApplyList();
+					ProtoReader.NoteObject(guildApplyList2, source);
+					instance = guildApplyList2;
+				}
+				System.Collections.Generic.List<Cmd.GuildApplyData> list = instance.list;
+				if (list == null)
+				{
+					list = new System.Collections.Generic.List<Cmd.GuildApplyData>();
+				}
+				int fieldNumber = source.FieldNumber;
+				do
+				{
+					System.Collections.Generic.List<Cmd.GuildApplyData> list2 = list;
+					SubItemToken token = ProtoReader.StartSubItem(source);
+					// Null makes the nested Read create a new GuildApplyData for every entry.
+					Cmd.GuildApplyData guildApplyData = Read((Cmd.GuildApplyData)null, source);
+					ProtoReader.EndSubItem(token, source);
+					list2.Add(guildApplyData);
+				}
+				while (source.TryReadFieldHeader(fieldNumber));
+			}
+		}
+		if (instance == null)
+		{
+			Cmd.GuildApplyList guildApplyList3 = new Cmd.GuildApplyList();
+			ProtoReader.NoteObject(guildApplyList3, source);
+			instance = guildApplyList3;
+		}
+		return instance;
+	}
+}

@@ -1,0 +1,996 @@
+namespace SerializeInterface
+{
+	public sealed partial class SerializeInterface : global::ProtoBuf.Meta.TypeModel
+	{
+		/// <summary>
+		/// Reads a Balance_Request whose only known field is 1, the version string. Any other field
+		/// is kept rather than lost.
+		/// </summary>
+		private static global::Cmd.Balance_Request Read(global::Cmd.Balance_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			// ReadFieldHeader returns 0 at the end of the message or the current sub-item, which
+			// ends the loop. A scalar field that appears twice is read twice, so the last
+			// occurrence wins.
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					// The instance is created only when the first field arrives. It is registered
+					// with the reader through NoteObject before any data is stored in it.
+					if (value == null)
+					{
+						global::Cmd.Balance_Request balanceRequest = new global::Cmd.Balance_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(balanceRequest, source);
+						value = balanceRequest;
+					}
+					// Field numbers this reader does not know are stored on the object as
+					// extension data instead of being dropped. Write appends them again after the
+					// known fields.
+					source.AppendExtensionData(value);
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.Balance_Request balanceRequest2 = new global::Cmd.Balance_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(balanceRequest2, source);
+						value = balanceRequest2;
+					}
+					global::Cmd.Balance_Request target = value;
+					string text = source.ReadString();
+					// The version is assigned only when ReadString gives a non-null result, so a
+					// null keeps the value the object already had.
+					if (text != null)
+					{
+						target.version = text;
+					}
+				}
+			}
+			// An empty message body, or one where the sender left every field at its default,
+			// still gives a new default instance. This method never returns null.
+			if (value == null)
+			{
+				global::Cmd.Balance_Request balanceRequest3 = new global::Cmd.Balance_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(balanceRequest3, source);
+				value = balanceRequest3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes one server entry: sid as field 1, state as field 2, name as field 3. Fields are
+		/// written in ascending number order.
+		/// </summary>
+		private static void Write(global::Cmd.Balance_Reponse.Server value, global::ProtoBuf.ProtoWriter dest)
+		{
+			// Only the exact type is accepted. A derived type could carry members this writer does
+			// not know, so it throws instead of writing part of the object.
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.Balance_Reponse.Server))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.Balance_Reponse.Server), ((global::System.Object)value).GetType());
+			}
+			int sid = value.sid;
+			// Zero is the default and is not written. The reader leaves an absent field untouched,
+			// so on the wire a sid of 0 and a missing sid are the same.
+			if (sid != 0)
+			{
+				// The header for field 1 with wire type Variant is the byte (1 << 3) | 0 = 0x08.
+				// For example, sid 300 follows as the varint bytes 0xAC 0x02, three bytes in all.
+				// A negative int32 is sign-extended and always takes ten bytes.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(sid, dest);
+			}
+			int state = value.state;
+			if (state != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(state, dest);
+			}
+			string name = value.name;
+			// Both null and "" are left out. An empty name therefore reads back as whatever the
+			// target already held, not as "".
+			if (name != null && !(name == ""))
+			{
+				// The header for field 3, length-delimited, is (3 << 3) | 2 = 0x1A. The UTF-8 byte
+				// count and then the bytes follow it.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(name, dest);
+			}
+			// Extension data always goes last, after every known field, in whatever order it was
+			// collected on read.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads one server entry. The field order on the wire does not matter, since each header
+		/// is dispatched on its own.
+		/// </summary>
+		private static global::Cmd.Balance_Reponse.Server Read(global::Cmd.Balance_Reponse.Server value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (value == null)
+							{
+								global::Cmd.Balance_Reponse.Server server = new global::Cmd.Balance_Reponse.Server();
+								global::ProtoBuf.ProtoReader.NoteObject(server, source);
+								value = server;
+							}
+							source.AppendExtensionData(value);
+						}
+						else
+						{
+							if (value == null)
+							{
+								global::Cmd.Balance_Reponse.Server server2 = new global::Cmd.Balance_Reponse.Server();
+								global::ProtoBuf.ProtoReader.NoteObject(server2, source);
+								value = server2;
+							}
+							global::Cmd.Balance_Reponse.Server target = value;
+							string text = source.ReadString();
+							if (text != null)
+							{
+								target.name = text;
+							}
+						}
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::Cmd.Balance_Reponse.Server server3 = new global::Cmd.Balance_Reponse.Server();
+							global::ProtoBuf.ProtoReader.NoteObject(server3, source);
+							value = server3;
+						}
+						value.state = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.Balance_Reponse.Server server4 = new global::Cmd.Balance_Reponse.Server();
+						global::ProtoBuf.ProtoReader.NoteObject(server4, source);
+						value = server4;
+					}
+					value.sid = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.Balance_Reponse.Server server5 = new global::Cmd.Balance_Reponse.Server();
+				global::ProtoBuf.ProtoReader.NoteObject(server5, source);
+				value = server5;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes the server list response. The list is its only known field.
+		/// </summary>
+		private static void Write(global::Cmd.Balance_Reponse value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.Balance_Reponse))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.Balance_Reponse), ((global::System.Object)value).GetType());
+			}
+			// Each element is written as its own length-delimited sub-item under field 1, not as
+			// one packed block. A null or empty list adds no bytes.
+			global::System.Collections.Generic.List<global::Cmd.Balance_Reponse.Server> list = value.list;
+			if (list != null)
+			{
+				foreach (global::Cmd.Balance_Reponse.Server current in list)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
+					// The token from StartSubItem must go to the matching EndSubItem once the
+					// element is written. The element's length prefix depends on that pairing, so
+					// the calls cannot be reordered or skipped.
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+					global::SerializeInterface.SerializeInterface.Write(current, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads the server list response. Elements for field 1 may arrive in several separate
+		/// runs, and each run goes through the inner loop.
+		/// </summary>
+		private static global::Cmd.Balance_Reponse Read(global::Cmd.Balance_Reponse value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (value == null)
+					{
+						global::Cmd.Balance_Reponse balanceReponse = new global::Cmd.Balance_Reponse();
+						global::ProtoBuf.ProtoReader.NoteObject(balanceReponse, source);
+						value = balanceReponse;
+					}
+					source.AppendExtensionData(value);
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.Balance_Reponse balanceReponse2 = new global::Cmd.Balance_Reponse();
+						global::ProtoBuf.ProtoReader.NoteObject(balanceReponse2, source);
+						value = balanceReponse2;
+					}
+					global::System.Collections.Generic.List<global::Cmd.Balance_Reponse.Server> list = value.list;
+					if (list == null)
+					{
+						list = new global::System.Collections.Generic.List<global::Cmd.Balance_Reponse.Server>();
+					}
+					// The field number is kept so that consecutive elements with the same header
+					// are read in this do/while without returning to the outer loop.
+					// TryReadFieldHeader moves forward only when the next header matches,
+					// otherwise the outer loop sees it.
+					int fieldNumber = source.FieldNumber;
+					do
+					{
+						// StartSubItem limits reading to this element's length. That limit makes
+						// the element's ReadFieldHeader return 0 at the element's end, and
+						// EndSubItem restores the outer limit.
+						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+						// Passing null makes the element reader build a new Server for every
+						// element, so elements never share an instance.
+						global::Cmd.Balance_Reponse.Server item = global::SerializeInterface.SerializeInterface.Read((global::Cmd.Balance_Reponse.Server)null, source);
+						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+						list.Add(item);
+					}
+					while (source.TryReadFieldHeader(fieldNumber));
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.Balance_Reponse balanceReponse3 = new global::Cmd.Balance_Reponse();
+				global::ProtoBuf.ProtoReader.NoteObject(balanceReponse3, source);
+				value = balanceReponse3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes one hero slot entry: isbcamp, herotid, bcamptype, bcampindex and bcamptime as
+		/// int32 fields 1 to 5.
+		/// </summary>
+		private static void Write(global::Cmd.BcampHero_Response value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.BcampHero_Response))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.BcampHero_Response), ((global::System.Object)value).GetType());
+			}
+			int isbcamp = value.isbcamp;
+			if (isbcamp != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(isbcamp, dest);
+			}
+			int herotid = value.herotid;
+			if (herotid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(herotid, dest);
+			}
+			int bcamptype = value.bcamptype;
+			if (bcamptype != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcamptype, dest);
+			}
+			int bcampindex = value.bcampindex;
+			// An index of 0 is not written, so slot 0 and a missing index look the same to the
+			// reader.
+			if (bcampindex != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcampindex, dest);
+			}
+			int bcamptime = value.bcamptime;
+			if (bcamptime != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcamptime, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads one hero slot entry. Any field number from 6 upward is kept as extension data.
+		/// </summary>
+		private static global::Cmd.BcampHero_Response Read(global::Cmd.BcampHero_Response value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (num != 5)
+								{
+									if (value == null)
+									{
+										global::Cmd.BcampHero_Response bcampHero_Response = new global::Cmd.BcampHero_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response, source);
+										value = bcampHero_Response;
+									}
+									source.AppendExtensionData(value);
+								}
+								else
+								{
+									if (value == null)
+									{
+										global::Cmd.BcampHero_Response bcampHero_Response2 = new global::Cmd.BcampHero_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response2, source);
+										value = bcampHero_Response2;
+									}
+									value.bcamptime = source.ReadInt32();
+								}
+							}
+							else
+							{
+								if (value == null)
+								{
+									global::Cmd.BcampHero_Response bcampHero_Response3 = new global::Cmd.BcampHero_Response();
+									global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response3, source);
+									value = bcampHero_Response3;
+								}
+								value.bcampindex = source.ReadInt32();
+							}
+						}
+						else
+						{
+							if (value == null)
+							{
+								global::Cmd.BcampHero_Response bcampHero_Response4 = new global::Cmd.BcampHero_Response();
+								global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response4, source);
+								value = bcampHero_Response4;
+							}
+							value.bcamptype = source.ReadInt32();
+						}
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::Cmd.BcampHero_Response bcampHero_Response5 = new global::Cmd.BcampHero_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response5, source);
+							value = bcampHero_Response5;
+						}
+						value.herotid = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.BcampHero_Response bcampHero_Response6 = new global::Cmd.BcampHero_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response6, source);
+						value = bcampHero_Response6;
+					}
+					value.isbcamp = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.BcampHero_Response bcampHero_Response7 = new global::Cmd.BcampHero_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response7, source);
+				value = bcampHero_Response7;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes the slot count as field 1 and the slot entries as repeated field 2. Nothing here
+		/// checks that bcampnum equals the number of entries.
+		/// </summary>
+		private static void Write(global::Cmd.Bcamp_Response value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.Bcamp_Response))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.Bcamp_Response), ((global::System.Object)value).GetType());
+			}
+			int bcampnum = value.bcampnum;
+			if (bcampnum != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcampnum, dest);
+			}
+			global::System.Collections.Generic.List<global::Cmd.BcampHero_Response> list = value.list;
+			if (list != null)
+			{
+				foreach (global::Cmd.BcampHero_Response current in list)
+				{
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
+					global::SerializeInterface.SerializeInterface.Write(current, dest);
+					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
+				}
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads the slot response. Field 2 elements are read one sub-item at a time, each into a
+		/// new BcampHero_Response.
+		/// </summary>
+		private static global::Cmd.Bcamp_Response Read(global::Cmd.Bcamp_Response value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (value == null)
+						{
+							global::Cmd.Bcamp_Response bcamp_Response = new global::Cmd.Bcamp_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response, source);
+							value = bcamp_Response;
+						}
+						source.AppendExtensionData(value);
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::Cmd.Bcamp_Response bcamp_Response2 = new global::Cmd.Bcamp_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response2, source);
+							value = bcamp_Response2;
+						}
+						global::System.Collections.Generic.List<global::Cmd.BcampHero_Response> list = value.list;
+						if (list == null)
+						{
+							list = new global::System.Collections.Generic.List<global::Cmd.BcampHero_Response>();
+						}
+						// Same run-reading pattern as the server list: consecutive field 2 headers
+						// are consumed here.
+						int fieldNumber = source.FieldNumber;
+						do
+						{
+							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
+							global::Cmd.BcampHero_Response item = global::SerializeInterface.SerializeInterface.Read((global::Cmd.BcampHero_Response)null, source);
+							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
+							list.Add(item);
+						}
+						while (source.TryReadFieldHeader(fieldNumber));
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.Bcamp_Response bcamp_Response3 = new global::Cmd.Bcamp_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response3, source);
+						value = bcamp_Response3;
+					}
+					value.bcampnum = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.Bcamp_Response bcamp_Response4 = new global::Cmd.Bcamp_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response4, source);
+				value = bcamp_Response4;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a start request: type as field 1, herotid as field 2, bcampindex as field 3.
+		/// </summary>
+		private static void Write(global::Cmd.StartBcamp_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.StartBcamp_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.StartBcamp_Request), ((global::System.Object)value).GetType());
+			}
+			int type = value.type;
+			if (type != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(type, dest);
+			}
+			int herotid = value.herotid;
+			if (herotid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(herotid, dest);
+			}
+			int bcampindex = value.bcampindex;
+			// A bcampindex of 0 is omitted, the same as in the slot entry, so the receiver cannot
+			// tell it from an absent index.
+			if (bcampindex != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcampindex, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads a start request. A message with none of its fields still yields a default
+		/// instance.
+		/// </summary>
+		private static global::Cmd.StartBcamp_Request Read(global::Cmd.StartBcamp_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (value == null)
+							{
+								global::Cmd.StartBcamp_Request startBcamp_Request = new global::Cmd.StartBcamp_Request();
+								global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request, source);
+								value = startBcamp_Request;
+							}
+							source.AppendExtensionData(value);
+						}
+						else
+						{
+							if (value == null)
+							{
+								global::Cmd.StartBcamp_Request startBcamp_Request2 = new global::Cmd.StartBcamp_Request();
+								global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request2, source);
+								value = startBcamp_Request2;
+							}
+							value.bcampindex = source.ReadInt32();
+						}
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::Cmd.StartBcamp_Request startBcamp_Request3 = new global::Cmd.StartBcamp_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request3, source);
+							value = startBcamp_Request3;
+						}
+						value.herotid = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.StartBcamp_Request startBcamp_Request4 = new global::Cmd.StartBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request4, source);
+						value = startBcamp_Request4;
+					}
+					value.type = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.StartBcamp_Request startBcamp_Request5 = new global::Cmd.StartBcamp_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request5, source);
+				value = startBcamp_Request5;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes an unlock request with bcampindex as its single field. For index 0 the body holds
+		/// only extension data, or nothing.
+		/// </summary>
+		private static void Write(global::Cmd.UnlockBcamp_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::Cmd.UnlockBcamp_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.UnlockBcamp_Request), ((global::System.Object)value).GetType());
+			}
+			int bcampindex = value.bcampindex;
+			if (bcampindex != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(bcampindex, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads an unlock request. Only field 1 is known.
+		/// </summary>
+		private static global::Cmd.UnlockBcamp_Request Read(global::Cmd.UnlockBcamp_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (value == null)
+					{
+						global::Cmd.UnlockBcamp_Request unlockBcamp_Request = new global::Cmd.UnlockBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request, source);
+						value = unlockBcamp_Request;
+					}
+					source.AppendExtensionData(value);
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::Cmd.UnlockBcamp_Request unlockBcamp_Request2 = new global::Cmd.UnlockBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request2, source);
+						value = unlockBcamp_Request2;
+					}
+					value.bcampindex = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::Cmd.UnlockBcamp_Request unlockBcamp_Request3 = new global::Cmd.UnlockBcamp_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request3, source);
+				value = unlockBcamp_Request3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a request carrying one uid as field 1. A uid of 0 adds no bytes of its own.
+		/// </summary>
+		private static void Write(global::ChatProtocol.RoleUid_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::ChatProtocol.RoleUid_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChatProtocol.RoleUid_Request), ((global::System.Object)value).GetType());
+			}
+			int uid = value.uid;
+			if (uid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads that uid request. Unknown fields are kept as extension data.
+		/// </summary>
+		private static global::ChatProtocol.RoleUid_Request Read(global::ChatProtocol.RoleUid_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.RoleUid_Request roleUid_Request = new global::ChatProtocol.RoleUid_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request, source);
+						value = roleUid_Request;
+					}
+					source.AppendExtensionData(value);
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.RoleUid_Request roleUid_Request2 = new global::ChatProtocol.RoleUid_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request2, source);
+						value = roleUid_Request2;
+					}
+					value.uid = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::ChatProtocol.RoleUid_Request roleUid_Request3 = new global::ChatProtocol.RoleUid_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request3, source);
+				value = roleUid_Request3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a local channel request whose single int field is local, field 1.
+		/// </summary>
+		private static void Write(global::ChatProtocol.ChatLocal_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::ChatProtocol.ChatLocal_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChatProtocol.ChatLocal_Request), ((global::System.Object)value).GetType());
+			}
+			int local = value.local;
+			if (local != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads a local channel request. A local of 0 is indistinguishable from an absent field.
+		/// </summary>
+		private static global::ChatProtocol.ChatLocal_Request Read(global::ChatProtocol.ChatLocal_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.ChatLocal_Request chatLocal_Request = new global::ChatProtocol.ChatLocal_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request, source);
+						value = chatLocal_Request;
+					}
+					source.AppendExtensionData(value);
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.ChatLocal_Request chatLocal_Request2 = new global::ChatProtocol.ChatLocal_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request2, source);
+						value = chatLocal_Request2;
+					}
+					value.local = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::ChatProtocol.ChatLocal_Request chatLocal_Request3 = new global::ChatProtocol.ChatLocal_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request3, source);
+				value = chatLocal_Request3;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a message to a player: uid as field 1, message text as field 2.
+		/// </summary>
+		private static void Write(global::ChatProtocol.ChatToRole_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::ChatProtocol.ChatToRole_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChatProtocol.ChatToRole_Request), ((global::System.Object)value).GetType());
+			}
+			int uid = value.uid;
+			if (uid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
+			}
+			string text = value.message;
+			// An empty message string is not written, so such a request carries only the uid.
+			if (text != null && !(text == ""))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads a message to a player. A missing message field leaves the text the object already
+		/// held.
+		/// </summary>
+		private static global::ChatProtocol.ChatToRole_Request Read(global::ChatProtocol.ChatToRole_Request value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (value == null)
+						{
+							global::ChatProtocol.ChatToRole_Request chatToRole_Request = new global::ChatProtocol.ChatToRole_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request, source);
+							value = chatToRole_Request;
+						}
+						source.AppendExtensionData(value);
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::ChatProtocol.ChatToRole_Request chatToRole_Request2 = new global::ChatProtocol.ChatToRole_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request2, source);
+							value = chatToRole_Request2;
+						}
+						global::ChatProtocol.ChatToRole_Request target = value;
+						string text = source.ReadString();
+						if (text != null)
+						{
+							target.message = text;
+						}
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.ChatToRole_Request chatToRole_Request3 = new global::ChatProtocol.ChatToRole_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request3, source);
+						value = chatToRole_Request3;
+					}
+					value.uid = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::ChatProtocol.ChatToRole_Request chatToRole_Request4 = new global::ChatProtocol.ChatToRole_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request4, source);
+				value = chatToRole_Request4;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a delivered player message: uid, targetuid, rolename, message and updatetime as
+		/// fields 1 to 5.
+		/// </summary>
+		private static void Write(global::ChatProtocol.ChatToRole_Response value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::ChatProtocol.ChatToRole_Response))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChatProtocol.ChatToRole_Response), ((global::System.Object)value).GetType());
+			}
+			int uid = value.uid;
+			if (uid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(uid, dest);
+			}
+			int targetuid = value.targetuid;
+			if (targetuid != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(targetuid, dest);
+			}
+			string rolename = value.rolename;
+			if (rolename != null && !(rolename == ""))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(rolename, dest);
+			}
+			string text = value.message;
+			if (text != null && !(text == ""))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			}
+			// updatetime is a 32-bit signed value. A value of 0 is omitted like every other int
+			// field.
+			int updatetime = value.updatetime;
+			if (updatetime != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(updatetime, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+		/// <summary>
+		/// Reads a delivered player message. Fields 3 and 4 are strings, and each is assigned only
+		/// when non-null.
+		/// </summary>
+		private static global::ChatProtocol.ChatToRole_Response Read(global::ChatProtocol.ChatToRole_Response value, global::ProtoBuf.ProtoReader source)
+		{
+			int num;
+			while ((num = source.ReadFieldHeader()) > 0)
+			{
+				if (num != 1)
+				{
+					if (num != 2)
+					{
+						if (num != 3)
+						{
+							if (num != 4)
+							{
+								if (num != 5)
+								{
+									if (value == null)
+									{
+										global::ChatProtocol.ChatToRole_Response chatToRole_Response = new global::ChatProtocol.ChatToRole_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response, source);
+										value = chatToRole_Response;
+									}
+									source.AppendExtensionData(value);
+								}
+								else
+								{
+									if (value == null)
+									{
+										global::ChatProtocol.ChatToRole_Response chatToRole_Response2 = new global::ChatProtocol.ChatToRole_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response2, source);
+										value = chatToRole_Response2;
+									}
+									value.updatetime = source.ReadInt32();
+								}
+							}
+							else
+							{
+								if (value == null)
+								{
+									global::ChatProtocol.ChatToRole_Response chatToRole_Response3 = new global::ChatProtocol.ChatToRole_Response();
+									global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response3, source);
+									value = chatToRole_Response3;
+								}
+								// Field 4 fills message and field 3 fills rolename. The two string
+								// branches differ only in the target member.
+								global::ChatProtocol.ChatToRole_Response messageTarget = value;
+								string messageText = source.ReadString();
+								if (messageText != null)
+								{
+									messageTarget.message = messageText;
+								}
+							}
+						}
+						else
+						{
+							if (value == null)
+							{
+								global::ChatProtocol.ChatToRole_Response chatToRole_Response4 = new global::ChatProtocol.ChatToRole_Response();
+								global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response4, source);
+								value = chatToRole_Response4;
+							}
+							global::ChatProtocol.ChatToRole_Response nameTarget = value;
+							string nameText = source.ReadString();
+							if (nameText != null)
+							{
+								nameTarget.rolename = nameText;
+							}
+						}
+					}
+					else
+					{
+						if (value == null)
+						{
+							global::ChatProtocol.ChatToRole_Response chatToRole_Response5 = new global::ChatProtocol.ChatToRole_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response5, source);
+							value = chatToRole_Response5;
+						}
+						value.targetuid = source.ReadInt32();
+					}
+				}
+				else
+				{
+					if (value == null)
+					{
+						global::ChatProtocol.ChatToRole_Response chatToRole_Response6 = new global::ChatProtocol.ChatToRole_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response6, source);
+						value = chatToRole_Response6;
+					}
+					value.uid = source.ReadInt32();
+				}
+			}
+			if (value == null)
+			{
+				global::ChatProtocol.ChatToRole_Response chatToRole_Response7 = new global::ChatProtocol.ChatToRole_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response7, source);
+				value = chatToRole_Response7;
+			}
+			return value;
+		}
+		/// <summary>
+		/// Writes a local channel message: local as field 1, message text as field 2. Zero or empty
+		/// values are omitted.
+		/// </summary>
+		private static void Write(global::ChatProtocol.ChatToLocal_Request value, global::ProtoBuf.ProtoWriter dest)
+		{
+			if (((global::System.Object)value).GetType() != typeof(global::ChatProtocol.ChatToLocal_Request))
+			{
+				global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ChatProtocol.ChatToLocal_Request), ((global::System.Object)value).GetType());
+			}
+			int local = value.local;
+			if (local != 0)
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
+				global::ProtoBuf.ProtoWriter.WriteInt32(local, dest);
+			}
+			string text = value.message;
+			if (text != null && !(text == ""))
+			{
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
+				global::ProtoBuf.ProtoWriter.WriteString(text, dest);
+			}
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
+		}
+	}
+}
