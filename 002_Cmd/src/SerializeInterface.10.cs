@@ -68,7 +68,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         // Zero is not written at all. The reader then sees no field and leaves the member at its
         // default, so 0 round-trips only while that default is also 0.
         if ((num3 = instance.herotid) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Int32 as a varint: 300 takes two bytes (0xAC 0x02), and a negative value is
             // sign-extended to 64 bits and always takes ten bytes. The header for field 1 with
             // Varint is (1 << 3) | 0 = 0x08.
@@ -76,12 +76,12 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         }
         int num4;
         if ((num4 = instance.level) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num4, dest);
         }
         int num5;
         if ((num5 = instance.exp) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num5, dest);
         }
         // Extension data is appended after all known fields, so unknown fields come back at the
@@ -146,27 +146,27 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         int num6;
         // Each of the five scalars below follows the same rule: a value of zero produces no bytes.
         if ((num6 = instance.mclevel) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num6, dest);
         }
         int num7;
         if ((num7 = instance.mctub) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num7, dest);
         }
         int num8;
         if ((num8 = instance.appraise) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num8, dest);
         }
         int num9;
         if ((num9 = instance.passtime) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num9, dest);
         }
         int num10;
         if ((num10 = instance.mopuptime) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num10, dest);
         }
         System.Collections.Generic.List<global::Cmd.ItemData_Response> items;
@@ -309,27 +309,27 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::Cmd.Blessing)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.Blessing), instance.GetType()); }
         int num11;
         if ((num11 = instance.templateidx) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num11, dest);
         }
         int num12;
         if ((num12 = instance.count) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num12, dest);
         }
         int num13;
         if ((num13 = instance.total) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num13, dest);
         }
         int num14;
         if ((num14 = instance.timestamp) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num14, dest);
         }
         int num15;
         if ((num15 = instance.paycount) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num15, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -462,22 +462,22 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::Cmd.Blessing_Request)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.Blessing_Request), instance.GetType()); }
         int num16;
         if ((num16 = instance.templateidx) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num16, dest);
         }
         int num17;
         if ((num17 = instance.subclassidx) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num17, dest);
         }
         int num18;
         if ((num18 = instance.ischeck) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num18, dest);
         }
         int num19;
         if ((num19 = instance.ispay) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num19, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -544,22 +544,22 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::Cmd.MshopItem)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.MshopItem), instance.GetType()); }
         int num20;
         if ((num20 = instance.shoptid) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num20, dest);
         }
         int num21;
         if ((num21 = instance.itemtid) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num21, dest);
         }
         int num22;
         if ((num22 = instance.num) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num22, dest);
         }
         int num23;
         if ((num23 = instance.isbuy) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num23, dest);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(instance, dest);
@@ -625,7 +625,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::Cmd.MshopData)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.MshopData), instance.GetType()); }
         int num24;
         if ((num24 = instance.autoupts) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num24, dest);
         }
         System.Collections.Generic.List<global::Cmd.MshopItem> list;
@@ -696,7 +696,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         if (instance.GetType() != typeof(global::Cmd.HeroQualAdv_Request)) { global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.HeroQualAdv_Request), instance.GetType()); }
         int num25;
         if ((num25 = instance.herotid) != 0) { // optional with default value
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(num25, dest);
         }
         System.Collections.Generic.List<global::Cmd.ItemData_Response> list;

@@ -20,7 +20,7 @@ public sealed partial class SerializeInterface :  TypeModel
         // two-byte varint.
         if ((num = obj.uid) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             // WriteInt32 with Varint sign-extends negative values to 64 bits, so -1 takes ten
             // bytes. 300 takes two, AC 02.
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
@@ -84,7 +84,7 @@ public sealed partial class SerializeInterface :  TypeModel
         int num;
         if ((num = obj.uid) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         string val;
@@ -127,27 +127,27 @@ public sealed partial class SerializeInterface :  TypeModel
         // total read back the same.
         if ((num = obj.toweridx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.passnum) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.appraise) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.reset) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.total) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -254,7 +254,7 @@ public sealed partial class SerializeInterface :  TypeModel
         int num;
         if ((num = obj.toweridx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -286,12 +286,12 @@ public sealed partial class SerializeInterface :  TypeModel
         // field 4.
         if ((num = obj.appraise) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.passtime) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::System.Collections.Generic.List<int> list;
@@ -302,7 +302,7 @@ public sealed partial class SerializeInterface :  TypeModel
             // three tags. The reader still takes the packed form from other senders.
             foreach (int val0 in listValue)
             {
-                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
             }
         }
@@ -310,7 +310,7 @@ public sealed partial class SerializeInterface :  TypeModel
         // numbering has to match.
         if ((num = obj.num) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -349,7 +349,7 @@ public sealed partial class SerializeInterface :  TypeModel
                 global::ProtoBuf.SubItemToken token_list = global::ProtoBuf.ProtoReader.StartSubItem(reader);
                 // Varints are read until the packed block's length is used up. An empty block adds
                 // nothing to the list.
-                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Varint, reader))
+                while (global::ProtoBuf.ProtoReader.HasSubValue(global::ProtoBuf.WireType.Variant, reader))
                     list.Add((int)reader.ReadInt32());
                 global::ProtoBuf.ProtoReader.EndSubItem(token_list, reader);
             }
@@ -375,12 +375,12 @@ public sealed partial class SerializeInterface :  TypeModel
         // from no index.
         if ((num = obj.itemidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.templateidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -416,7 +416,7 @@ public sealed partial class SerializeInterface :  TypeModel
         // message apart from any stored unknown fields.
         if ((num = obj.templateidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -450,42 +450,42 @@ public sealed partial class SerializeInterface :  TypeModel
         int num;
         if ((num = obj.toweridx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.fromuid) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.fromidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.targetuid) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.targetidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.skillidx) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.type) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.value) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         string val;
@@ -608,12 +608,12 @@ public sealed partial class SerializeInterface :  TypeModel
         int num;
         if ((num = obj.target) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         if ((num = obj.count) != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);

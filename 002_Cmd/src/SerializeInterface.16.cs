@@ -130,7 +130,7 @@ public sealed partial class SerializeInterface : TypeModel
 		// absent look the same. Example: count 5 with updatetime 0 gives just the two bytes 08 05.
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			// Negative values are sign-extended to 64 bits, so they go out as 10-byte varints.
 			// Example: -1 takes ten bytes.
 			ProtoWriter.WriteInt32(num, dest);
@@ -138,7 +138,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num2 = instance.updatetime;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		// Unknown fields kept by Read are written after the known ones, so a message from a newer
@@ -200,55 +200,55 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.logincontinuous;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.reward_1;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		int num3 = instance.reward_2;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = instance.reward_3;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		int num5 = instance.reward_4;
 		if (num5 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num5, dest);
 		}
 		int num6 = instance.reward_5;
 		if (num6 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num6, dest);
 		}
 		int num7 = instance.reward_6;
 		if (num7 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num7, dest);
 		}
 		int num8 = instance.reward_7;
 		if (num8 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num8, dest);
 		}
 		int num9 = instance.updatetime;
 		if (num9 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num9, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -382,7 +382,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.num;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -431,7 +431,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.templateidx;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -480,7 +480,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.difftime;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -537,7 +537,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.value;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -650,7 +650,7 @@ public sealed partial class SerializeInterface : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes the nested Read build a fresh item for every entry, so
 					// entries never share an instance.
-					Cmd.NewbieGuideData item = Read(null, source);
+					Cmd.NewbieGuideData item = Read((Cmd.NewbieGuideData)null, source);
 					ProtoReader.EndSubItem(token, source);
 					list.Add(item);
 				}
@@ -687,13 +687,13 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.energycount;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.updatetime;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		// Elements are written unpacked, one header each. Unlike the scalar fields, zeros are
@@ -704,20 +704,20 @@ public sealed partial class SerializeInterface : TypeModel
 		{
 			foreach (int item in reward_list)
 			{
-				ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+				ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
 		int num3 = instance.diggoldcount;
 		if (num3 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num3, dest);
 		}
 		int num4 = instance.diggoldtime;
 		if (num4 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num4, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -785,7 +785,7 @@ public sealed partial class SerializeInterface : TypeModel
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Reads varints until the packed block's length is used up. An empty block
 					// adds nothing.
-					while (ProtoReader.HasSubValue(WireType.Varint, source))
+					while (ProtoReader.HasSubValue(WireType.Variant, source))
 					{
 						items.Add(source.ReadInt32());
 					}
@@ -842,7 +842,7 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.reward_index;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -891,13 +891,13 @@ public sealed partial class SerializeInterface : TypeModel
 		int num = instance.uid;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		int num2 = instance.updatetime;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num2, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

@@ -25,7 +25,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             // reader leaves the field at whatever value the target object already holds.
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     // WriteInt32 sign-extends negatives to 64 bits, so any negative value takes
                     // ten bytes on the wire. Values 0 to 127 take one byte, and 150 takes two (96
                     // 01).
@@ -36,7 +36,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.toweridx;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -44,7 +44,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.starttime;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -52,7 +52,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.endtime;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -60,7 +60,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.defaulthp;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -68,7 +68,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.currenthp;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -76,7 +76,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.currentlv;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -201,7 +201,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.templateidx;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -209,7 +209,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.totaldamage;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -271,7 +271,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.index;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -279,7 +279,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.uid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -287,7 +287,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.totaldamage;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -465,7 +465,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.templateidx;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -516,7 +516,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.count;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -524,7 +524,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.totaldamage;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -532,7 +532,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.timestamp;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -600,7 +600,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.uid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -608,7 +608,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.skillIdx;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -616,7 +616,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.targetUid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -688,7 +688,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.uid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -696,7 +696,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.type;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -704,7 +704,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.value;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -712,7 +712,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.hitstate;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -829,7 +829,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.uid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -837,7 +837,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.skillIdx;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -845,7 +845,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.targetUid;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -950,7 +950,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.skill_id;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
@@ -958,7 +958,7 @@ public sealed partial class SerializeInterface : TypeModel  {
             int num = obj.skill_lv;
             if(num != default(int)) 
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }

@@ -84,7 +84,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     {
       // The header is one varint of (field << 3) | wire type. Field 1 as a varint gives 0x08, and
       // field 6 gives 0x30.
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       // WriteInt32 uses a plain varint. 150 takes two bytes (0x96 0x01), but any negative value is
       // sign-extended to 64 bits and takes ten bytes.
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
@@ -92,31 +92,31 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     num = instance.s1;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.s2;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.s3;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.s4;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.s5;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -218,13 +218,13 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.award;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.final;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -287,7 +287,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.shoptid;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -339,7 +339,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.autoupts;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     // A null list and an empty list both write nothing for field 2, so a reader cannot tell them
@@ -370,7 +370,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     num = instance.upcount;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -474,25 +474,25 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.heroid1;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.heroid2;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.heroid3;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.heroid4;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -568,31 +568,31 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.chgeid;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.rank;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.avgfc;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.locksts;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.victory;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     var s = instance.rolename;
@@ -606,25 +606,25 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     num = instance.mclevel;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.figureidx;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.skillidx;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
     num = instance.skilllv;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -879,7 +879,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.avgfc;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 
@@ -977,7 +977,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     int num = instance.avgfc;
     if (num != default(int))
     {
-      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+      global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
       global::ProtoBuf.ProtoWriter.WriteInt32(num, dest);
     }
 

@@ -12,7 +12,7 @@ public sealed partial class SerializeInterface : TypeModel
 	/// to 214 gets null back rather than an exception, so callers must treat null as "no such type"
 	/// and not as an empty message.
 	/// </summary>
-	protected internal object Deserialize(int key, object value, ProtoReader source)
+	protected override object Deserialize(int key, object value, ProtoReader source)
 	{
 		// Each case casts value to the exact type for its key before calling Read. value may be
 		// null, in which case the matching Read overload is handed null; a non-null value of any

@@ -157,7 +157,7 @@ public sealed partial class SerializeInterface : TypeModel {
 		{
 			// A header byte is (field << 3) | wire type, so field 1 as a varint is 0x08. A
 			// guildidx of 300 then follows as 0xAC 0x02. A negative int32 takes ten bytes.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildidx, dest);
 		}
 		string guildname = instance.guildname;
@@ -172,7 +172,7 @@ public sealed partial class SerializeInterface : TypeModel {
 		int chairmanuid = instance.chairmanuid;
 		if (chairmanuid != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(chairmanuid, dest);
 		}
 		string chairmanname = instance.chairmanname;
@@ -187,13 +187,13 @@ public sealed partial class SerializeInterface : TypeModel {
 		int memnum = instance.memnum;
 		if (memnum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(memnum, dest);
 		}
 		int guildlv = instance.guildlv;
 		if (guildlv != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildlv, dest);
 		}
 		string notice = instance.notice;
@@ -208,25 +208,25 @@ public sealed partial class SerializeInterface : TypeModel {
 		int guildrank = instance.guildrank;
 		if (guildrank != 0)
 		{
-			ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildrank, dest);
 		}
 		int guildexp = instance.guildexp;
 		if (guildexp != 0)
 		{
-			ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildexp, dest);
 		}
 		int vicechairmannum = instance.vicechairmannum;
 		if (vicechairmannum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(vicechairmannum, dest);
 		}
 		int elitistnum = instance.elitistnum;
 		if (elitistnum != 0)
 		{
-			ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(elitistnum, dest);
 		}
 		int convfblv = instance.convfblv;
@@ -234,7 +234,7 @@ public sealed partial class SerializeInterface : TypeModel {
 		{
 			// Field 12 still fits a one-byte header: (12 << 3) | 0 = 0x60. Fields 16 and up need
 			// two header bytes.
-			ProtoWriter.WriteFieldHeader(12, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(12, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(convfblv, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -457,13 +457,13 @@ public sealed partial class SerializeInterface : TypeModel {
 		int idx = instance.idx;
 		if (idx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(idx, dest);
 		}
 		int num = instance.num;
 		if (num != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -620,43 +620,43 @@ public sealed partial class SerializeInterface : TypeModel {
 		int guildidx = instance.guildidx;
 		if (guildidx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildidx, dest);
 		}
 		int guildpost = instance.guildpost;
 		if (guildpost != 0)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildpost, dest);
 		}
 		int energytime = instance.energytime;
 		if (energytime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(energytime, dest);
 		}
 		int contribution = instance.contribution;
 		if (contribution != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(contribution, dest);
 		}
 		int convfbcount = instance.convfbcount;
 		if (convfbcount != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(convfbcount, dest);
 		}
 		int convfbtime = instance.convfbtime;
 		if (convfbtime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(convfbtime, dest);
 		}
 		int consumecb = instance.consumecb;
 		if (consumecb != 0)
 		{
-			ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(consumecb, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -857,7 +857,7 @@ public sealed partial class SerializeInterface : TypeModel {
 		int type = instance.type;
 		if (type != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(type, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
@@ -914,7 +914,7 @@ public sealed partial class SerializeInterface : TypeModel {
 		int uid = instance.uid;
 		if (uid != 0)
 		{
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(uid, dest);
 		}
 		string username = instance.username;
@@ -929,13 +929,13 @@ public sealed partial class SerializeInterface : TypeModel {
 		int guildidx = instance.guildidx;
 		if (guildidx != 0)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(guildidx, dest);
 		}
 		int applytime = instance.applytime;
 		if (applytime != 0)
 		{
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(applytime, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);

@@ -103,7 +103,7 @@ public sealed partial class SerializeInterface: TypeModel {
         // is sign-extended to 64 bits.
         if (itemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
         // Extension data is written after the known fields, replaying any unknown fields that were
@@ -165,19 +165,19 @@ public sealed partial class SerializeInterface: TypeModel {
         int heroidx = instance.heroidx;
         if (heroidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(heroidx, dest);
         }
         int onitem = instance.onitem;
         if (onitem != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(onitem, dest);
         }
         int downitem = instance.downitem;
         if (downitem != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(downitem, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -257,37 +257,37 @@ public sealed partial class SerializeInterface: TypeModel {
         // back as zero.
         if (ruleidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(ruleidx, dest);
         }
         int gemitemidx = instance.gemitemidx;
         if (gemitemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(gemitemidx, dest);
         }
         int itemidx1 = instance.itemidx_1;
         if (itemidx1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx1, dest);
         }
         int itemidx2 = instance.itemidx_2;
         if (itemidx2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx2, dest);
         }
         int itemidx3 = instance.itemidx_3;
         if (itemidx3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx3, dest);
         }
         int itemidx4 = instance.itemidx_4;
         if (itemidx4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx4, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -393,31 +393,31 @@ public sealed partial class SerializeInterface: TypeModel {
         int itemidx1 = instance.itemidx_1;
         if (itemidx1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx1, dest);
         }
         int itemidx2 = instance.itemidx_2;
         if (itemidx2 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx2, dest);
         }
         int itemidx3 = instance.itemidx_3;
         if (itemidx3 != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx3, dest);
         }
         int itemidx4 = instance.itemidx_4;
         if (itemidx4 != 0)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx4, dest);
         }
         int itemidx5 = instance.itemidx_5;
         if (itemidx5 != 0)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx5, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -514,13 +514,13 @@ public sealed partial class SerializeInterface: TypeModel {
         int templateidx = instance.templateidx;
         if (templateidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
         int itemnum = instance.itemnum;
         if (itemnum != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemnum, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -584,19 +584,19 @@ public sealed partial class SerializeInterface: TypeModel {
         int equipidx = instance.equipidx;
         if (equipidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(equipidx, dest);
         }
         int holeid = instance.holeid;
         if (holeid != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(holeid, dest);
         }
         int gemidx = instance.gemidx;
         if (gemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(gemidx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -670,19 +670,19 @@ public sealed partial class SerializeInterface: TypeModel {
         int itemidx = instance.itemidx;
         if (itemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
         int templateidx = instance.templateidx;
         if (templateidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
         int itemnum = instance.itemnum;
         if (itemnum != 0)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemnum, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -752,13 +752,13 @@ public sealed partial class SerializeInterface: TypeModel {
         int type = instance.type;
         if (type != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(type, dest);
         }
         int itemidx = instance.itemidx;
         if (itemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
         // The locks list is written unpacked: each element gets its own header with field 3. A
@@ -774,7 +774,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 while (enumerator.MoveNext())
                 {
                     int current = enumerator.Current;
-                    ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(current, dest);
                 }
             }
@@ -834,7 +834,7 @@ public sealed partial class SerializeInterface: TypeModel {
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // HasSubValue returns false at the end of the block, which stops the loop
                         // after exactly the declared length.
-                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Varint, source))
+                        while (global::ProtoBuf.ProtoReader.HasSubValue(WireType.Variant, source))
                             locks.Add(source.ReadInt32());
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                     }
@@ -879,7 +879,7 @@ public sealed partial class SerializeInterface: TypeModel {
         int templateidx = instance.templateidx;
         if (templateidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -933,7 +933,7 @@ public sealed partial class SerializeInterface: TypeModel {
         int itemidx = instance.itemidx;
         if (itemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
@@ -987,13 +987,13 @@ public sealed partial class SerializeInterface: TypeModel {
         int itemidx = instance.itemidx;
         if (itemidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
         int templateidx = instance.templateidx;
         if (templateidx != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
         ProtoWriter.AppendExtensionData((IExtensible) instance, dest);

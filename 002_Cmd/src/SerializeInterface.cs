@@ -20,7 +20,7 @@ if((num = obj.uid)!=0)
 {
  // The tag byte is (field << 3) | wire type, so uid 300 encodes as 08 AC 02. A negative value
  // still takes ten bytes as an Int32 varint.
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 // Unknown fields kept by Read go out after the known ones, so passing a message through unchanged
 // keeps fields this build does not know.
@@ -55,13 +55,13 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.uid)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 // Only true is written; false and absent read back the same.
 bool result=obj.result;
 if(result)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteBoolean(result, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteBoolean(result, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -91,55 +91,55 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.group)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.rank)!=0)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.score)!=0)
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.count)!=0)
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.daycount)!=0)
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.victory)!=0)
 {
- ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.total)!=0)
 {
- ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.cdtime)!=0)
 {
- ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.dayaward)!=0)
 {
- ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.weekaward)!=0)
 {
- ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.round)!=0)
 {
- ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.buycount)!=0)
 {
- ProtoWriter.WriteFieldHeader(12, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(12, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.buytime)!=0)
 {
- ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -191,7 +191,7 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.uid)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 string str;
 // Null and "" are both skipped, so an empty name reads back as whatever the constructor left in
@@ -202,27 +202,27 @@ if((str = obj.rolename)!=null&&str!="")
 }
 if((num = obj.ftcapacity)!=0)
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.captainidx)!=0)
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.figureidx)!=0)
 {
- ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.captainlv)!=0)
 {
- ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.rank)!=0)
 {
- ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.score)!=0)
 {
- ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -306,11 +306,11 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.agreement)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.targetuid)!=0)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -336,19 +336,19 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.count)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.total)!=0)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.score)!=0)
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.cdtime)!=0)
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -379,19 +379,19 @@ int num;
 // result is an Int32 here, unlike the bool in Dead_Response, so any non-zero code is written.
 if((num = obj.result)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.targetuid)!=0)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.appraise)!=0)
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.costtime)!=0)
 {
- ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}
@@ -421,15 +421,15 @@ ProtoWriter.AppendExtensionData(obj, writer);
 int num;
 if((num = obj.result)!=0)
 {
- ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.score)!=0)
 {
- ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 if((num = obj.finalscore)!=0)
 {
- ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);ProtoWriter.WriteInt32(num, writer);
+ ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);ProtoWriter.WriteInt32(num, writer);
 }
 ProtoWriter.AppendExtensionData(obj, writer);
 	}

@@ -1,5 +1,3 @@
-namespace SerializeInterface
-{
 	public sealed partial class SerializeInterface : global::ProtoBuf.Meta.TypeModel
 	{
 		/// <summary>
@@ -190,7 +188,7 @@ namespace SerializeInterface
 					// element is written. The element's length prefix depends on that pairing, so
 					// the calls cannot be reordered or skipped.
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-					global::SerializeInterface.SerializeInterface.Write(current, dest);
+					global::SerializeInterface.Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -241,7 +239,7 @@ namespace SerializeInterface
 						global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 						// Passing null makes the element reader build a new Server for every
 						// element, so elements never share an instance.
-						global::Cmd.Balance_Reponse.Server item = global::SerializeInterface.SerializeInterface.Read((global::Cmd.Balance_Reponse.Server)null, source);
+						global::Cmd.Balance_Reponse.Server item = global::SerializeInterface.Read((global::Cmd.Balance_Reponse.Server)null, source);
 						global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 						list.Add(item);
 					}
@@ -412,7 +410,7 @@ namespace SerializeInterface
 				{
 					global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
 					global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(current, dest);
-					global::SerializeInterface.SerializeInterface.Write(current, dest);
+					global::SerializeInterface.Write(current, dest);
 					global::ProtoBuf.ProtoWriter.EndSubItem(token, dest);
 				}
 			}
@@ -458,7 +456,7 @@ namespace SerializeInterface
 						do
 						{
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
-							global::Cmd.BcampHero_Response item = global::SerializeInterface.SerializeInterface.Read((global::Cmd.BcampHero_Response)null, source);
+							global::Cmd.BcampHero_Response item = global::SerializeInterface.Read((global::Cmd.BcampHero_Response)null, source);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, source);
 							list.Add(item);
 						}
@@ -993,4 +991,3 @@ namespace SerializeInterface
 			global::ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
 		}
 	}
-}

@@ -2,7 +2,6 @@
 
 using global::System;
 using Cmd;
-namespace Serializer {
     public sealed partial class SerializeInterface : global::ProtoBuf.Meta.TypeModel {
 
   /// <summary>
@@ -78,7 +77,7 @@ namespace Serializer {
       // byte 0x08 followed by the two varint bytes 0xAC 0x02.
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // WriteInt32 sign-extends negative values, so any negative number takes 10 varint bytes.
         // For example, -1 costs 11 bytes with its tag, against 2 bytes for 1.
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
@@ -142,7 +141,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.ranking;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -150,7 +149,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.uid;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -158,7 +157,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.templateidx;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -166,7 +165,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.iscontinue;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -387,7 +386,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.actid;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -447,7 +446,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.actidx;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -455,7 +454,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.templateidx;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -463,7 +462,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.isget;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -471,7 +470,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.updatetime;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -709,7 +708,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.templateidx;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -717,7 +716,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.isget;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -868,7 +867,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.templateidx;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1010,7 +1009,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.logincontinuous;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1018,7 +1017,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.logintime;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1026,7 +1025,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.progrdcontinuous;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1034,7 +1033,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.progrdtime;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1042,7 +1041,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.compcount;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1052,7 +1051,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.rechargetoken;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1060,7 +1059,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.consumetoken;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1068,7 +1067,7 @@ namespace Serializer {
       global::System.Int32 val = (global::System.Int32)obj.monsternum;
       if(val != (global::System.Int32)default(global::System.Int32))
       {
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Varint, writer);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
         global::ProtoBuf.ProtoWriter.WriteInt32(val, writer);
       }
     }
@@ -1077,4 +1076,3 @@ namespace Serializer {
 
   }
     }
-}

@@ -1,0 +1,9 @@
+// Stand-in: a marker attribute that the guild contracts in 002_Cmd/src/Cmd/serializer.cs carry and that
+// no served protobuf-net version defines. It only marks a class; nothing reads it.
+namespace ProtoBuf.Meta
+{
+    [global::System.AttributeUsage(global::System.AttributeTargets.Class, Inherited = false)]
+    public sealed class SerializerGeneratedAttribute : global::System.Attribute
+    {
+    }
+}
