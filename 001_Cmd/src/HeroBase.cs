@@ -493,6 +493,30 @@ namespace Cmd
             => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
     }
 
+
+    [global::System.Serializable, global::ProtoBuf.ProtoContractAttribute(Name = @"HeroQualAdv_Request")]
+    public class HeroQualAdv_Request : global::ProtoBuf.IExtensible
+    {
+        private int _herotid = default(int);
+        private readonly global::System.Collections.Generic.List<ItemData_Response> _list = new global::System.Collections.Generic.List<ItemData_Response>();
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name = @"herotid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), global::System.ComponentModel.DefaultValue(default(int))]
+        public int herotid
+        {
+            get { return _herotid; }
+            set { _herotid = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, Name = @"list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public global::System.Collections.Generic.List<ItemData_Response> list
+        {
+            get { return _list; }
+        }
+
+        private global::ProtoBuf.IExtension extensionObject;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+
 }
 
 #pragma warning restore CS1591, CS0612, CS3021

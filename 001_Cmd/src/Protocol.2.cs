@@ -7,6 +7,165 @@ using ProtoBuf;
 
 namespace Cmd {
 
+  [System.Serializable]
+  [ProtoContract(Name = "FriendGiftData")]
+  public class FriendGiftData : IExtensible {
+    private IExtension extensionObject;
+    private int _uid = 0;
+    private int _updatetime = 0;
+
+    public FriendGiftData() {
+    }
+
+    [DefaultValue(0)]
+    [ProtoMember(1, IsRequired = false, Name = "uid", DataFormat = DataFormat.TwosComplement)]
+    public int uid {
+      get { return _uid; }
+      set { _uid = value; }
+    }
+
+    [DefaultValue(0)]
+    [ProtoMember(2, IsRequired = false, Name = "updatetime", DataFormat = DataFormat.TwosComplement)]
+    public int updatetime {
+      get { return _updatetime; }
+      set { _updatetime = value; }
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "FriendGift_Response")]
+  public class FriendGift_Response : IExtensible {
+    private IExtension extensionObject;
+
+    public FriendGift_Response() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "FriendGift_Request")]
+  public class FriendGift_Request : IExtensible {
+    private IExtension extensionObject;
+
+    public FriendGift_Request() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "FriendEnergy_Response")]
+  public class FriendEnergy_Response : IExtensible {
+    private IExtension extensionObject;
+
+    public FriendEnergy_Response() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "FriendEnergyData")]
+  public class FriendEnergyData : IExtensible {
+    private IExtension extensionObject;
+
+    public FriendEnergyData() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "FriendEnergy_Request")]
+  public class FriendEnergy_Request : IExtensible {
+    private IExtension extensionObject;
+
+    public FriendEnergy_Request() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "AllRanking_Request")]
+  public class AllRanking_Request : IExtensible {
+    private IExtension extensionObject;
+
+    public AllRanking_Request() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "AllRankingData")]
+  public class AllRankingData : IExtensible {
+    private IExtension extensionObject;
+
+    public AllRankingData() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "AllRankingList")]
+  public class AllRankingList : IExtensible {
+    private IExtension extensionObject;
+
+    public AllRankingList() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "Task")]
+  public class Task : IExtensible {
+    private IExtension extensionObject;
+
+    public Task() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
+  [System.Serializable]
+  [ProtoContract(Name = "TaskList")]
+  public class TaskList : IExtensible {
+    private IExtension extensionObject;
+
+    public TaskList() {
+    }
+
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing) {
+      return Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+  }
+
   /// <summary>任务</summary>
   [System.Serializable]
   [ProtoContract(Name = "TaskIdx")]

@@ -749,4 +749,172 @@ public class ChatToLocal_Request : IExtensible
     { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
 }
 
+[Serializable, ProtoContract(Name=@"ChatToLocal_Response")]
+public class ChatToLocal_Response : IExtensible
+{
+  private IExtension extensionObject;
+    private int _local = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"local", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int local
+  {
+    get { return _local; }
+    set { _local = value; }
+  }
+    private int _uid = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"uid", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int uid
+  {
+    get { return _uid; }
+    set { _uid = value; }
+  }
+    private string _rolename = "";
+    [ProtoMember(3, IsRequired = false, Name=@"rolename", DataFormat = DataFormat.Default)]
+    [DefaultValue("")]
+  public string rolename
+  {
+    get { return _rolename; }
+    set { _rolename = value; }
+  }
+    private string _message = "";
+    [ProtoMember(4, IsRequired = false, Name=@"message", DataFormat = DataFormat.Default)]
+    [DefaultValue("")]
+  public string message
+  {
+    get { return _message; }
+    set { _message = value; }
+  }
+    private int _updatetime = default(int);
+    [ProtoMember(5, IsRequired = false, Name=@"updatetime", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int updatetime
+  {
+    get { return _updatetime; }
+    set { _updatetime = value; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+[Serializable, ProtoContract(Name=@"Chat_RoleInfo")]
+public class Chat_RoleInfo : IExtensible
+{
+  private IExtension extensionObject;
+    private int _uid = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"uid", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int uid
+  {
+    get { return _uid; }
+    set { _uid = value; }
+  }
+    private int _figureidx = default(int);
+    [ProtoMember(2, IsRequired = false, Name=@"figureidx", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int figureidx
+  {
+    get { return _figureidx; }
+    set { _figureidx = value; }
+  }
+    private int _captainlv = default(int);
+    [ProtoMember(3, IsRequired = false, Name=@"captainlv", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int captainlv
+  {
+    get { return _captainlv; }
+    set { _captainlv = value; }
+  }
+    private string _rolename = "";
+    [ProtoMember(4, IsRequired = false, Name=@"rolename", DataFormat = DataFormat.Default)]
+    [DefaultValue("")]
+  public string rolename
+  {
+    get { return _rolename; }
+    set { _rolename = value; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+[Serializable, ProtoContract(Name=@"Chat_RoleInfo_List")]
+public class Chat_RoleInfo_List : IExtensible
+{
+  private IExtension extensionObject;
+  private readonly List<Chat_RoleInfo> _list = new List<Chat_RoleInfo>();
+    [ProtoMember(1, Name=@"list", DataFormat = DataFormat.Default)]
+  public List<Chat_RoleInfo> list
+  {
+    get { return _list; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+[Serializable, ProtoContract(Name=@"ChatRecord_List")]
+public class ChatRecord_List : IExtensible
+{
+  private IExtension extensionObject;
+  private readonly List<ChatToRole_Response> _rolelist = new List<ChatToRole_Response>();
+    [ProtoMember(1, Name=@"rolelist", DataFormat = DataFormat.Default)]
+  public List<ChatToRole_Response> rolelist
+  {
+    get { return _rolelist; }
+  }
+  private readonly List<ChatToLocal_Response> _locallist = new List<ChatToLocal_Response>();
+    [ProtoMember(2, Name=@"locallist", DataFormat = DataFormat.Default)]
+  public List<ChatToLocal_Response> locallist
+  {
+    get { return _locallist; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+[Serializable, ProtoContract(Name=@"BillboardList")]
+public class BillboardList : IExtensible
+{
+  private IExtension extensionObject;
+  private readonly List<string> _list = new List<string>();
+    [ProtoMember(1, Name=@"list", DataFormat = DataFormat.Default)]
+  public List<string> list
+  {
+    get { return _list; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+}
+namespace ClientProtocol{
+[Serializable, ProtoContract(Name=@"UnlockHeroStuct")]
+public class UnlockHeroStuct : IExtensible
+{
+  private IExtension extensionObject;
+    private int _idx = default(int);
+    [ProtoMember(1, IsRequired = false, Name=@"idx", DataFormat = DataFormat.TwosComplement)]
+    [DefaultValue(default(int))]
+  public int idx
+  {
+    get { return _idx; }
+    set { _idx = value; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
+[Serializable, ProtoContract(Name=@"UnlockHeroList")]
+public class UnlockHeroList : IExtensible
+{
+  private IExtension extensionObject;
+  private readonly List<UnlockHeroStuct> _list = new List<UnlockHeroStuct>();
+    [ProtoMember(1, Name=@"list", DataFormat = DataFormat.Default)]
+  public List<UnlockHeroStuct> list
+  {
+    get { return _list; }
+  }
+  IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+    { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+}
+
 }

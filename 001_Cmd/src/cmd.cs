@@ -4,6 +4,112 @@ using ProtoBuf;
 using System.ComponentModel;
 namespace Cmd
 {
+    [Serializable, ProtoContract(Name = @"EmailItem_Response")]
+    public class EmailItem_Response : IExtensible
+    {
+        private int _templateidx = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"templateidx", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int templateidx
+        {
+            get { return _templateidx; }
+            set { _templateidx = value; }
+        }
+        private int _itemnum = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"itemnum", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int itemnum
+        {
+            get { return _itemnum; }
+            set { _itemnum = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"Email_Response")]
+    public class Email_Response : IExtensible
+    {
+        private string _emailidx = "";
+        [ProtoMember(1, IsRequired = false, Name = @"emailidx", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string emailidx
+        {
+            get { return _emailidx; }
+            set { _emailidx = value; }
+        }
+        private int _uid = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"uid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int uid
+        {
+            get { return _uid; }
+            set { _uid = value; }
+        }
+        private int _suid = default(int);
+        [ProtoMember(3, IsRequired = false, Name = @"suid", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int suid
+        {
+            get { return _suid; }
+            set { _suid = value; }
+        }
+        private string _sname = "";
+        [ProtoMember(4, IsRequired = false, Name = @"sname", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string sname
+        {
+            get { return _sname; }
+            set { _sname = value; }
+        }
+        private string _text = "";
+        [ProtoMember(5, IsRequired = false, Name = @"text", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string text
+        {
+            get { return _text; }
+            set { _text = value; }
+        }
+        private string _title = "";
+        [ProtoMember(6, IsRequired = false, Name = @"title", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string title
+        {
+            get { return _title; }
+            set { _title = value; }
+        }
+        private int _timestamp = default(int);
+        [ProtoMember(7, IsRequired = false, Name = @"timestamp", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int timestamp
+        {
+            get { return _timestamp; }
+            set { _timestamp = value; }
+        }
+        private int _type = default(int);
+        [ProtoMember(8, IsRequired = false, Name = @"type", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int type
+        {
+            get { return _type; }
+            set { _type = value; }
+        }
+        private readonly List<EmailItem_Response> _list = new List<EmailItem_Response>();
+        [ProtoMember(9, Name = @"list", DataFormat = DataFormat.Default)]
+        public List<EmailItem_Response> list
+        {
+            get { return _list; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"EmailList_Response")]
+    public class EmailList_Response : IExtensible
+    {
+        private readonly List<Email_Response> _list = new List<Email_Response>();
+        [ProtoMember(1, Name = @"list", DataFormat = DataFormat.Default)]
+        public List<Email_Response> list
+        {
+            get { return _list; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
     /// <summary>
     /// Wire contract shared with the other side of the protocol. Field numbers in ProtoMember, not
     /// property names or declaration order, identify each value on the wire, so a number must never
@@ -709,6 +815,301 @@ namespace Cmd
             get { return _list; }
         }
 
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"AchieveDetailData")]
+    public class AchieveDetailData : IExtensible
+    {
+        private int _logincontinuous = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"logincontinuous", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int logincontinuous
+        {
+            get { return _logincontinuous; }
+            set { _logincontinuous = value; }
+        }
+        private int _logintime = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"logintime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int logintime
+        {
+            get { return _logintime; }
+            set { _logintime = value; }
+        }
+        private int _progrdcontinuous = default(int);
+        [ProtoMember(3, IsRequired = false, Name = @"progrdcontinuous", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int progrdcontinuous
+        {
+            get { return _progrdcontinuous; }
+            set { _progrdcontinuous = value; }
+        }
+        private int _progrdtime = default(int);
+        [ProtoMember(4, IsRequired = false, Name = @"progrdtime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int progrdtime
+        {
+            get { return _progrdtime; }
+            set { _progrdtime = value; }
+        }
+        private int _compcount = default(int);
+        [ProtoMember(5, IsRequired = false, Name = @"compcount", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int compcount
+        {
+            get { return _compcount; }
+            set { _compcount = value; }
+        }
+        private int _rechargetoken = default(int);
+        [ProtoMember(6, IsRequired = false, Name = @"rechargetoken", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int rechargetoken
+        {
+            get { return _rechargetoken; }
+            set { _rechargetoken = value; }
+        }
+        private int _consumetoken = default(int);
+        [ProtoMember(7, IsRequired = false, Name = @"consumetoken", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int consumetoken
+        {
+            get { return _consumetoken; }
+            set { _consumetoken = value; }
+        }
+        private int _monsternum = default(int);
+        [ProtoMember(8, IsRequired = false, Name = @"monsternum", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int monsternum
+        {
+            get { return _monsternum; }
+            set { _monsternum = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LuckyDraw_Response")]
+    public class LuckyDraw_Response : IExtensible
+    {
+        private int _count = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"count", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int count
+        {
+            get { return _count; }
+            set { _count = value; }
+        }
+        private int _updatetime = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"updatetime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int updatetime
+        {
+            get { return _updatetime; }
+            set { _updatetime = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LoginRewardData")]
+    public class LoginRewardData : IExtensible
+    {
+        private int _logincontinuous = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"logincontinuous", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int logincontinuous
+        {
+            get { return _logincontinuous; }
+            set { _logincontinuous = value; }
+        }
+        private int _reward_1 = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"reward_1", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_1
+        {
+            get { return _reward_1; }
+            set { _reward_1 = value; }
+        }
+        private int _reward_2 = default(int);
+        [ProtoMember(3, IsRequired = false, Name = @"reward_2", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_2
+        {
+            get { return _reward_2; }
+            set { _reward_2 = value; }
+        }
+        private int _reward_3 = default(int);
+        [ProtoMember(4, IsRequired = false, Name = @"reward_3", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_3
+        {
+            get { return _reward_3; }
+            set { _reward_3 = value; }
+        }
+        private int _reward_4 = default(int);
+        [ProtoMember(5, IsRequired = false, Name = @"reward_4", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_4
+        {
+            get { return _reward_4; }
+            set { _reward_4 = value; }
+        }
+        private int _reward_5 = default(int);
+        [ProtoMember(6, IsRequired = false, Name = @"reward_5", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_5
+        {
+            get { return _reward_5; }
+            set { _reward_5 = value; }
+        }
+        private int _reward_6 = default(int);
+        [ProtoMember(7, IsRequired = false, Name = @"reward_6", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_6
+        {
+            get { return _reward_6; }
+            set { _reward_6 = value; }
+        }
+        private int _reward_7 = default(int);
+        [ProtoMember(8, IsRequired = false, Name = @"reward_7", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_7
+        {
+            get { return _reward_7; }
+            set { _reward_7 = value; }
+        }
+        private int _updatetime = default(int);
+        [ProtoMember(9, IsRequired = false, Name = @"updatetime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int updatetime
+        {
+            get { return _updatetime; }
+            set { _updatetime = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"LoginReward_Request")]
+    public class LoginReward_Request : IExtensible
+    {
+        private int _num = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"num", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int num
+        {
+            get { return _num; }
+            set { _num = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"OnlineReward")]
+    public class OnlineReward : IExtensible
+    {
+        private int _templateidx = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"templateidx", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int templateidx
+        {
+            get { return _templateidx; }
+            set { _templateidx = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"OnlineRewardTime")]
+    public class OnlineRewardTime : IExtensible
+    {
+        private int _difftime = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"difftime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int difftime
+        {
+            get { return _difftime; }
+            set { _difftime = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"NewbieGuideData")]
+    public class NewbieGuideData : IExtensible
+    {
+        private string _key = "";
+        [ProtoMember(1, IsRequired = false, Name = @"key", DataFormat = DataFormat.Default), DefaultValue("")]
+        public string key
+        {
+            get { return _key; }
+            set { _key = value; }
+        }
+        private int _value = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"value", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int value
+        {
+            get { return _value; }
+            set { _value = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"NewbieGuideList")]
+    public class NewbieGuideList : IExtensible
+    {
+        private readonly List<NewbieGuideData> _list = new List<NewbieGuideData>();
+        [ProtoMember(1, Name = @"list", DataFormat = DataFormat.Default)]
+        public List<NewbieGuideData> list
+        {
+            get { return _list; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"VIPData")]
+    public class VIPData : IExtensible
+    {
+        private int _energycount = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"energycount", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int energycount
+        {
+            get { return _energycount; }
+            set { _energycount = value; }
+        }
+        private int _updatetime = default(int);
+        [ProtoMember(2, IsRequired = false, Name = @"updatetime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int updatetime
+        {
+            get { return _updatetime; }
+            set { _updatetime = value; }
+        }
+        private readonly List<int> _reward_list = new List<int>();
+        [ProtoMember(3, Name = @"reward_list", DataFormat = DataFormat.TwosComplement)]
+        public List<int> reward_list
+        {
+            get { return _reward_list; }
+        }
+        private int _diggoldcount = default(int);
+        [ProtoMember(4, IsRequired = false, Name = @"diggoldcount", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int diggoldcount
+        {
+            get { return _diggoldcount; }
+            set { _diggoldcount = value; }
+        }
+        private int _diggoldtime = default(int);
+        [ProtoMember(5, IsRequired = false, Name = @"diggoldtime", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int diggoldtime
+        {
+            get { return _diggoldtime; }
+            set { _diggoldtime = value; }
+        }
+        private IExtension extensionObject;
+        IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+    }
+
+    [Serializable, ProtoContract(Name = @"VIPReward_Request")]
+    public class VIPReward_Request : IExtensible
+    {
+        private int _reward_index = default(int);
+        [ProtoMember(1, IsRequired = false, Name = @"reward_index", DataFormat = DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int reward_index
+        {
+            get { return _reward_index; }
+            set { _reward_index = value; }
+        }
         private IExtension extensionObject;
         IExtension IExtensible.GetExtensionObject(bool createIfMissing)
         { return Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }

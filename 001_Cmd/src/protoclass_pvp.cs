@@ -933,4 +933,160 @@ namespace Cmd
             return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
         }
     }
+
+    [ProtoContract(Name = "BlessingList")]
+    [Serializable]
+    public class BlessingList : IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+
+        public BlessingList()
+        {
+        }
+
+        private readonly List<Blessing> _list = new List<Blessing>();
+        [ProtoMember(1, Name = "list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<Blessing> list
+        {
+            get
+            {
+                return _list;
+            }
+        }
+
+        ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    [ProtoContract(Name = "Blessing_Request")]
+    [Serializable]
+    public class Blessing_Request : IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+
+        public Blessing_Request()
+        {
+        }
+
+        private int _templateidx = default(int);
+        [ProtoMember(1, IsRequired = false, Name = "templateidx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int templateidx
+        {
+            get { return _templateidx; }
+            set { _templateidx = value; }
+        }
+
+        private int _subclassidx = default(int);
+        [ProtoMember(2, IsRequired = false, Name = "subclassidx", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int subclassidx
+        {
+            get { return _subclassidx; }
+            set { _subclassidx = value; }
+        }
+
+        private int _ischeck = default(int);
+        [ProtoMember(3, IsRequired = false, Name = "ischeck", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int ischeck
+        {
+            get { return _ischeck; }
+            set { _ischeck = value; }
+        }
+
+        private int _ispay = default(int);
+        [ProtoMember(4, IsRequired = false, Name = "ispay", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int ispay
+        {
+            get { return _ispay; }
+            set { _ispay = value; }
+        }
+
+        ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    [ProtoContract(Name = "MshopItem")]
+    [Serializable]
+    public class MshopItem : IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+
+        public MshopItem()
+        {
+        }
+
+        private int _shoptid = default(int);
+        [ProtoMember(1, IsRequired = false, Name = "shoptid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int shoptid
+        {
+            get { return _shoptid; }
+            set { _shoptid = value; }
+        }
+
+        private int _itemtid = default(int);
+        [ProtoMember(2, IsRequired = false, Name = "itemtid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int itemtid
+        {
+            get { return _itemtid; }
+            set { _itemtid = value; }
+        }
+
+        private int _num = default(int);
+        [ProtoMember(3, IsRequired = false, Name = "num", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int num
+        {
+            get { return _num; }
+            set { _num = value; }
+        }
+
+        private int _isbuy = default(int);
+        [ProtoMember(4, IsRequired = false, Name = "isbuy", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int isbuy
+        {
+            get { return _isbuy; }
+            set { _isbuy = value; }
+        }
+
+        ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
+
+    [ProtoContract(Name = "MshopData")]
+    [Serializable]
+    public class MshopData : IExtensible
+    {
+        private ProtoBuf.IExtension extensionObject;
+
+        public MshopData()
+        {
+        }
+
+        private int _autoupts = default(int);
+        [ProtoMember(1, IsRequired = false, Name = "autoupts", DataFormat = global::ProtoBuf.DataFormat.TwosComplement), DefaultValue(default(int))]
+        public int autoupts
+        {
+            get { return _autoupts; }
+            set { _autoupts = value; }
+        }
+
+        private readonly List<MshopItem> _list = new List<MshopItem>();
+        [ProtoMember(2, Name = "list", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        public List<MshopItem> list
+        {
+            get
+            {
+                return _list;
+            }
+        }
+
+        ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        {
+            return ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+        }
+    }
 }

@@ -942,4 +942,298 @@ public sealed partial class SerializeInterface : TypeModel
 		}
 		return instance;
 	}
+
+	/// <summary>
+	/// The messages from here on declare no field of their own. Every field they carry is kept as
+	/// extension data on read and written back unchanged.
+	/// </summary>
+	private static void Write(Cmd.FriendGift_Response instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.FriendGift_Response))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.FriendGift_Response), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.FriendGift_Response Read(Cmd.FriendGift_Response instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.FriendGift_Response();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.FriendGift_Response();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.FriendGift_Request instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.FriendGift_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.FriendGift_Request), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.FriendGift_Request Read(Cmd.FriendGift_Request instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.FriendGift_Request();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.FriendGift_Request();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.FriendEnergy_Response instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.FriendEnergy_Response))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.FriendEnergy_Response), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.FriendEnergy_Response Read(Cmd.FriendEnergy_Response instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.FriendEnergy_Response();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.FriendEnergy_Response();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.FriendEnergyData instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.FriendEnergyData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.FriendEnergyData), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.FriendEnergyData Read(Cmd.FriendEnergyData instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.FriendEnergyData();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.FriendEnergyData();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.FriendEnergy_Request instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.FriendEnergy_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.FriendEnergy_Request), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.FriendEnergy_Request Read(Cmd.FriendEnergy_Request instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.FriendEnergy_Request();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.FriendEnergy_Request();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.AllRanking_Request instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.AllRanking_Request))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.AllRanking_Request), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.AllRanking_Request Read(Cmd.AllRanking_Request instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.AllRanking_Request();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.AllRanking_Request();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.AllRankingData instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.AllRankingData))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.AllRankingData), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.AllRankingData Read(Cmd.AllRankingData instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.AllRankingData();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.AllRankingData();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.AllRankingList instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.AllRankingList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.AllRankingList), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.AllRankingList Read(Cmd.AllRankingList instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.AllRankingList();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.AllRankingList();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.Task instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.Task))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.Task), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.Task Read(Cmd.Task instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.Task();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.Task();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
+
+	private static void Write(Cmd.TaskList instance, ProtoWriter dest)
+	{
+		Type type = instance.GetType();
+		if (type != typeof(Cmd.TaskList))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.TaskList), type);
+		}
+		ProtoWriter.AppendExtensionData(instance, dest);
+	}
+
+	private static Cmd.TaskList Read(Cmd.TaskList instance, ProtoReader source)
+	{
+		while (source.ReadFieldHeader() > 0)
+		{
+			if (instance == null)
+			{
+				instance = new Cmd.TaskList();
+				ProtoReader.NoteObject(instance, source);
+			}
+			source.AppendExtensionData(instance);
+		}
+		if (instance == null)
+		{
+			instance = new Cmd.TaskList();
+			ProtoReader.NoteObject(instance, source);
+		}
+		return instance;
+	}
 }

@@ -35,6 +35,23 @@ public sealed partial class SerializeInterface : TypeModel
     }
 
     /// <summary>
+    /// Writes TaskIdx as field 1, taskid, an Int32 varint that is left out when it is 0.
+    /// </summary>
+    private static void Write(global::Cmd.TaskIdx value, ProtoWriter dest)
+    {
+      if (!value.GetType().Equals(typeof(global::Cmd.TaskIdx))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.TaskIdx), value.GetType());
+      {
+        int val = value.taskid;
+        if (val != default(int))
+        {
+          ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
+          ProtoWriter.WriteInt32(val, dest);
+        }
+      }
+      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+    }
+
+    /// <summary>
     /// Writes each list element as its own length-prefixed field 1 entry. A null list writes no
     /// entries, so on the wire it looks the same as an empty one.
     /// </summary>
