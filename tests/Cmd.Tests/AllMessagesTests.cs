@@ -16,7 +16,7 @@ namespace Cmd.Tests
     /// </summary>
     public class AllMessagesTests
     {
-        static readonly Dictionary<Type, int> KnownTypes = (Dictionary<Type, int>)typeof(SerializeInterface)
+        internal static readonly Dictionary<Type, int> KnownTypes = (Dictionary<Type, int>)typeof(SerializeInterface)
             .GetField("knownTypes", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
 
         static readonly RuntimeTypeModel AttributeModel = RuntimeTypeModel.Create();
@@ -45,7 +45,7 @@ namespace Cmd.Tests
             Assert.Equal(written, Bytes(model, read));
         }
 
-        static byte[] Bytes(TypeModel model, object message)
+        internal static byte[] Bytes(TypeModel model, object message)
         {
             var stream = new MemoryStream();
             model.Serialize(stream, message);
