@@ -36,6 +36,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "FriendGift_Response")]
   public class FriendGift_Response : IExtensible {
@@ -49,6 +50,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "FriendGift_Request")]
   public class FriendGift_Request : IExtensible {
@@ -62,6 +64,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "FriendEnergy_Response")]
   public class FriendEnergy_Response : IExtensible {
@@ -75,6 +78,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "FriendEnergyData")]
   public class FriendEnergyData : IExtensible {
@@ -88,6 +92,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "FriendEnergy_Request")]
   public class FriendEnergy_Request : IExtensible {
@@ -101,6 +106,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "AllRanking_Request")]
   public class AllRanking_Request : IExtensible {
@@ -114,6 +120,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "AllRankingData")]
   public class AllRankingData : IExtensible {
@@ -127,6 +134,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "AllRankingList")]
   public class AllRankingList : IExtensible {
@@ -140,6 +148,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "Task")]
   public class Task : IExtensible {
@@ -153,6 +162,7 @@ namespace Cmd {
     }
   }
 
+  /// <summary>Declares no field: every field it carries is kept as extension data.</summary>
   [System.Serializable]
   [ProtoContract(Name = "TaskList")]
   public class TaskList : IExtensible {
