@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -52,6 +53,12 @@ namespace Cmd.Tests
             object read = Read(new byte[0], type);
             Assert.IsType(type, read);
             Assert.Empty(Bytes(model, read));
+            // A member left out on the wire holds the default its contract declares ("" for text).
+            foreach (PropertyInfo property in type.GetProperties())
+            {
+                var declared = property.GetCustomAttribute<DefaultValueAttribute>();
+                if (declared != null) Assert.Equal(declared.Value, property.GetValue(read));
+            }
         }
 
         [Fact]

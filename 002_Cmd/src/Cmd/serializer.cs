@@ -22,10 +22,10 @@ namespace Cmd {
             }
         }
         /// <summary>
-        /// The backing field starts as null, while the declared default is "". Write skips both
-        /// null and "", so a sent "" arrives as null on a freshly decoded object.
+        /// The backing field starts as the declared default "". Write skips both null and "", so
+        /// a sent "" arrives as "" on a freshly decoded object.
         /// </summary>
-        private string _username;
+        private string _username = "";
         [global::ProtoBuf.ProtoMemberAttribute(2, IsRequired = false, Name=@"username", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string username {
@@ -139,9 +139,9 @@ namespace Cmd {
             }
         }
         /// <summary>
-        /// Same null-versus-"" rule as username in GuildApply_Request.
+        /// Starts as "", the same rule as username in GuildApply_Request.
         /// </summary>
-        private string _username;
+        private string _username = "";
         [global::ProtoBuf.ProtoMemberAttribute(4, IsRequired = false, Name=@"username", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string username {
@@ -323,7 +323,7 @@ namespace Cmd {
         /// <summary>
         /// Free text, written as UTF-8 with a length prefix. Null and "" are both left out.
         /// </summary>
-        private string _guildlog;
+        private string _guildlog = "";
         [global::ProtoBuf.ProtoMemberAttribute(3, IsRequired = false, Name=@"guildlog", DataFormat = global::ProtoBuf.DataFormat.Default)]
         [global::System.ComponentModel.DefaultValueAttribute("")]
         public string guildlog {
