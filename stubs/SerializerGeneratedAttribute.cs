@@ -1,4 +1,4 @@
-// Stand-in: a marker attribute that the guild contracts in 002_Cmd/src/Cmd/serializer.cs carry and that
+// Stand-in: a marker attribute that the guild contracts in src/Cmd/GuildMembers.cs carry and that
 // no served protobuf-net version defines. It only marks a class; nothing reads it.
 namespace ProtoBuf.Meta
 {
