@@ -22,8 +22,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           // reader before any field is stored into it.
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaResult_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaResult_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // A field number that appears twice simply overwrites, so the last occurrence wins.
           instance.result = source.ReadInt32();
@@ -31,24 +31,24 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaResult_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaResult_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.score = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaResult_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaResult_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.finalscore = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaResult_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaResult_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           // Unknown field numbers are not discarded. Their raw bytes are stored on the instance,
           // so a later Write can emit them again.
@@ -61,8 +61,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     // default.
     if (instance == null)
     {
-      var tmp = new Cmd.ArenaResult_Response();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.ArenaResult_Response();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -138,56 +138,56 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s0 = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s1 = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s2 = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s3 = source.ReadInt32();
           continue;
         case 5:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s4 = source.ReadInt32();
           continue;
         case 6:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.s5 = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaRule_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaRule_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -196,8 +196,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.ArenaRule_Response();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.ArenaRule_Response();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -243,24 +243,24 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaAward_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaAward_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.award = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaAward_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaAward_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.final = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.ArenaAward_Response();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ArenaAward_Response();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -269,8 +269,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.ArenaAward_Response();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.ArenaAward_Response();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -303,16 +303,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopItem();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopItem();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.shoptid = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopItem();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopItem();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -321,8 +321,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.AshopItem();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.AshopItem();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -387,16 +387,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.autoupts = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
             
             
@@ -434,16 +434,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 3:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.upcount = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.AshopData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.AshopData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -452,8 +452,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.AshopData();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.AshopData();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -508,40 +508,40 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.TeamData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.TeamData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.heroid1 = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.TeamData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.TeamData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.heroid2 = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
           {
-            var tmp = new Cmd.TeamData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.TeamData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.heroid3 = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
           {
-            var tmp = new Cmd.TeamData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.TeamData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.heroid4 = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.TeamData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.TeamData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -550,8 +550,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.TeamData();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.TeamData();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -645,48 +645,48 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.chgeid = source.ReadInt32();
           continue;
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.rank = source.ReadInt32();
           continue;
         case 3:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.avgfc = source.ReadInt32();
           continue;
         case 4:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.locksts = source.ReadInt32();
           continue;
         case 5:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.victory = source.ReadInt32();
           continue;
         case 6:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var target = instance;
           // ReadString consumes the length prefix and the UTF-8 bytes together, leaving the reader
@@ -703,40 +703,40 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 7:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.mclevel = source.ReadInt32();
           continue;
         case 8:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.figureidx = source.ReadInt32();
           continue;
         case 9:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.skillidx = source.ReadInt32();
           continue;
         case 10:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.skilllv = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.ChallengeData();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.ChallengeData();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -745,8 +745,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.ChallengeData();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.ChallengeData();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -796,8 +796,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.Challenge_list();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.Challenge_list();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
             
             
@@ -829,8 +829,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.Challenge_list();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.Challenge_list();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -839,8 +839,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.Challenge_list();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.Challenge_list();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;
@@ -898,8 +898,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 1:
           if (instance == null)
           {
-            var tmp = new Cmd.KTeamData_list();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.KTeamData_list();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           var teams = instance.list;
           if (teams == null)
@@ -922,16 +922,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         case 2:
           if (instance == null)
           {
-            var tmp = new Cmd.KTeamData_list();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.KTeamData_list();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           instance.avgfc = source.ReadInt32();
           continue;
         default:
           if (instance == null)
           {
-            var tmp = new Cmd.KTeamData_list();
-            ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+            instance = new Cmd.KTeamData_list();
+            ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
           source.AppendExtensionData(instance);
           continue;
@@ -940,8 +940,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 
     if (instance == null)
     {
-      var tmp = new Cmd.KTeamData_list();
-      ProtoBuf.ProtoReader.NoteObject(tmp, source); instance = tmp;
+      instance = new Cmd.KTeamData_list();
+      ProtoBuf.ProtoReader.NoteObject(instance, source);
     }
 
     return instance;

@@ -24,14 +24,12 @@ public sealed partial class SerializeInterface: TypeModel {
                     // non-null.
                     if (instance == null)
                     {
-                        global::Cmd.ItemList_Response cmdItemList_Response;
-                        global::Cmd.ItemList_Response _ = cmdItemList_Response = new global::Cmd.ItemList_Response();
+                        instance = new global::Cmd.ItemList_Response();
                         // NoteObject registers the new object with the reader before any of its
                         // fields are read. It must come after construction and before the first
                         // assignment so that reference tracking can resolve a later back-reference
                         // to this object.
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdItemList_Response, source);
-                        instance = _;
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // When the instance already holds a list, elements are appended to it rather
                     // than replacing it.
@@ -65,10 +63,8 @@ public sealed partial class SerializeInterface: TypeModel {
             // is still created here so the unknown data has somewhere to be stored.
             if (instance == null)
             {
-                global::Cmd.ItemList_Response cmdItemList_Response;
-                global::Cmd.ItemList_Response _ = cmdItemList_Response = new global::Cmd.ItemList_Response();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdItemList_Response, source);
-                instance = _;
+                instance = new global::Cmd.ItemList_Response();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unknown fields are kept as extension data on the instance, so fields this reader
             // does not know survive a read followed by a write. The cast requires the message type
@@ -79,10 +75,8 @@ public sealed partial class SerializeInterface: TypeModel {
         // method never returns null.
         if (instance == null)
         {
-            global::Cmd.ItemList_Response cmdItemList_Response;
-            global::Cmd.ItemList_Response _ = cmdItemList_Response = new global::Cmd.ItemList_Response();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdItemList_Response, source);
-            instance = _;
+            instance = new global::Cmd.ItemList_Response();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -125,10 +119,8 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.ItemIdx_Request cmdItemIdxRequest;
-                        global::Cmd.ItemIdx_Request _ = cmdItemIdxRequest = new global::Cmd.ItemIdx_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdItemIdxRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.ItemIdx_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // A scalar field that appears more than once is overwritten, so the last
                     // occurrence on the wire is the one kept.
@@ -137,19 +129,15 @@ public sealed partial class SerializeInterface: TypeModel {
             }
             if (instance == null)
             {
-                global::Cmd.ItemIdx_Request cmdItemIdxRequest;
-                global::Cmd.ItemIdx_Request _ = cmdItemIdxRequest = new global::Cmd.ItemIdx_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdItemIdxRequest, source);
-                instance = _;
+                instance = new global::Cmd.ItemIdx_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.ItemIdx_Request cmdItemIdxRequest;
-            global::Cmd.ItemIdx_Request _ = cmdItemIdxRequest = new global::Cmd.ItemIdx_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdItemIdxRequest, source);
-            instance = _;
+            instance = new global::Cmd.ItemIdx_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -197,49 +185,39 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.WearItem_Request cmdWearItemRequest;
-                        global::Cmd.WearItem_Request _ = cmdWearItemRequest = new global::Cmd.WearItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdWearItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.WearItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.heroidx = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.WearItem_Request cmdWearItemRequest;
-                        global::Cmd.WearItem_Request _ = cmdWearItemRequest = new global::Cmd.WearItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdWearItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.WearItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.onitem = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.WearItem_Request cmdWearItemRequest;
-                        global::Cmd.WearItem_Request _ = cmdWearItemRequest = new global::Cmd.WearItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdWearItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.WearItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.downitem = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.WearItem_Request cmdWearItemRequest;
-                global::Cmd.WearItem_Request _ = cmdWearItemRequest = new global::Cmd.WearItem_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdWearItemRequest, source);
-                instance = _;
+                instance = new global::Cmd.WearItem_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.WearItem_Request cmdWearItemRequest;
-            global::Cmd.WearItem_Request _ = cmdWearItemRequest = new global::Cmd.WearItem_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdWearItemRequest, source);
-            instance = _;
+            instance = new global::Cmd.WearItem_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -306,79 +284,63 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.ruleidx = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.gemitemidx = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_1 = source.ReadInt32();
                     continue;
                 case 4:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_2 = source.ReadInt32();
                     continue;
                 case 5:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_3 = source.ReadInt32();
                     continue;
                 case 6:
                     if (instance == null)
                     {
-                        global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                        global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_4 = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.MakeGem_Request cmdMakeGemRequest;
-                global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-                instance = _;
+                instance = new global::Cmd.MakeGem_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.MakeGem_Request cmdMakeGemRequest;
-            global::Cmd.MakeGem_Request _ = cmdMakeGemRequest = new global::Cmd.MakeGem_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdMakeGemRequest, source);
-            instance = _;
+            instance = new global::Cmd.MakeGem_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -436,69 +398,55 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                        global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeEquip_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_1 = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                        global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeEquip_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_2 = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                        global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeEquip_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_3 = source.ReadInt32();
                     continue;
                 case 4:
                     if (instance == null)
                     {
-                        global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                        global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeEquip_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_4 = source.ReadInt32();
                     continue;
                 case 5:
                     if (instance == null)
                     {
-                        global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                        global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.MakeEquip_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx_5 = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-                global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-                instance = _;
+                instance = new global::Cmd.MakeEquip_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.MakeEquip_Request cmdMakeEquipRequest;
-            global::Cmd.MakeEquip_Request _ = cmdMakeEquipRequest = new global::Cmd.MakeEquip_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdMakeEquipRequest, source);
-            instance = _;
+            instance = new global::Cmd.MakeEquip_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -536,39 +484,31 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.StoreItem_Request cmdStoreItemRequest;
-                        global::Cmd.StoreItem_Request _ = cmdStoreItemRequest = new global::Cmd.StoreItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdStoreItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.StoreItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.templateidx = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.StoreItem_Request cmdStoreItemRequest;
-                        global::Cmd.StoreItem_Request _ = cmdStoreItemRequest = new global::Cmd.StoreItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdStoreItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.StoreItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemnum = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.StoreItem_Request cmdStoreItemRequest;
-                global::Cmd.StoreItem_Request _ = cmdStoreItemRequest = new global::Cmd.StoreItem_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdStoreItemRequest, source);
-                instance = _;
+                instance = new global::Cmd.StoreItem_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.StoreItem_Request cmdStoreItemRequest;
-            global::Cmd.StoreItem_Request _ = cmdStoreItemRequest = new global::Cmd.StoreItem_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdStoreItemRequest, source);
-            instance = _;
+            instance = new global::Cmd.StoreItem_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -612,49 +552,39 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.EquipGem_Request cmdEquipGemRequest;
-                        global::Cmd.EquipGem_Request _ = cmdEquipGemRequest = new global::Cmd.EquipGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.equipidx = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.EquipGem_Request cmdEquipGemRequest;
-                        global::Cmd.EquipGem_Request _ = cmdEquipGemRequest = new global::Cmd.EquipGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.holeid = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.EquipGem_Request cmdEquipGemRequest;
-                        global::Cmd.EquipGem_Request _ = cmdEquipGemRequest = new global::Cmd.EquipGem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipGemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipGem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.gemidx = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.EquipGem_Request cmdEquipGemRequest;
-                global::Cmd.EquipGem_Request _ = cmdEquipGemRequest = new global::Cmd.EquipGem_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdEquipGemRequest, source);
-                instance = _;
+                instance = new global::Cmd.EquipGem_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.EquipGem_Request cmdEquipGemRequest;
-            global::Cmd.EquipGem_Request _ = cmdEquipGemRequest = new global::Cmd.EquipGem_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdEquipGemRequest, source);
-            instance = _;
+            instance = new global::Cmd.EquipGem_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -698,49 +628,39 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.ConsumeItem_Request cmdConsumeItemRequest;
-                        global::Cmd.ConsumeItem_Request _ = cmdConsumeItemRequest = new global::Cmd.ConsumeItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdConsumeItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.ConsumeItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.ConsumeItem_Request cmdConsumeItemRequest;
-                        global::Cmd.ConsumeItem_Request _ = cmdConsumeItemRequest = new global::Cmd.ConsumeItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdConsumeItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.ConsumeItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.templateidx = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.ConsumeItem_Request cmdConsumeItemRequest;
-                        global::Cmd.ConsumeItem_Request _ = cmdConsumeItemRequest = new global::Cmd.ConsumeItem_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdConsumeItemRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.ConsumeItem_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemnum = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.ConsumeItem_Request cmdConsumeItemRequest;
-                global::Cmd.ConsumeItem_Request _ = cmdConsumeItemRequest = new global::Cmd.ConsumeItem_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdConsumeItemRequest, source);
-                instance = _;
+                instance = new global::Cmd.ConsumeItem_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.ConsumeItem_Request cmdConsumeItemRequest;
-            global::Cmd.ConsumeItem_Request _ = cmdConsumeItemRequest = new global::Cmd.ConsumeItem_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdConsumeItemRequest, source);
-            instance = _;
+            instance = new global::Cmd.ConsumeItem_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -796,30 +716,24 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.EquipWash_Request cmdEquipWashRequest;
-                        global::Cmd.EquipWash_Request _ = cmdEquipWashRequest = new global::Cmd.EquipWash_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipWashRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipWash_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.type = source.ReadInt32();
                     continue;
                 case 2:
                     if (instance == null)
                     {
-                        global::Cmd.EquipWash_Request cmdEquipWashRequest;
-                        global::Cmd.EquipWash_Request _ = cmdEquipWashRequest = new global::Cmd.EquipWash_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipWashRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipWash_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx = source.ReadInt32();
                     continue;
                 case 3:
                     if (instance == null)
                     {
-                        global::Cmd.EquipWash_Request cmdEquipWashRequest;
-                        global::Cmd.EquipWash_Request _ = cmdEquipWashRequest = new global::Cmd.EquipWash_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipWashRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipWash_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     // When the instance already holds a locks list, the read values are appended
                     // to it rather than replacing it.
@@ -852,19 +766,15 @@ public sealed partial class SerializeInterface: TypeModel {
             }
             if (instance == null)
             {
-                global::Cmd.EquipWash_Request cmdEquipWashRequest;
-                global::Cmd.EquipWash_Request _ = cmdEquipWashRequest = new global::Cmd.EquipWash_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdEquipWashRequest, source);
-                instance = _;
+                instance = new global::Cmd.EquipWash_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.EquipWash_Request cmdEquipWashRequest;
-            global::Cmd.EquipWash_Request _ = cmdEquipWashRequest = new global::Cmd.EquipWash_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdEquipWashRequest, source);
-            instance = _;
+            instance = new global::Cmd.EquipWash_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -895,29 +805,23 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.EquipCreate_Request cmdEquipCreateRequest;
-                        global::Cmd.EquipCreate_Request _ = cmdEquipCreateRequest = new global::Cmd.EquipCreate_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipCreateRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipCreate_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.templateidx = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.EquipCreate_Request cmdEquipCreateRequest;
-                global::Cmd.EquipCreate_Request _ = cmdEquipCreateRequest = new global::Cmd.EquipCreate_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdEquipCreateRequest, source);
-                instance = _;
+                instance = new global::Cmd.EquipCreate_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.EquipCreate_Request cmdEquipCreateRequest;
-            global::Cmd.EquipCreate_Request _ = cmdEquipCreateRequest = new global::Cmd.EquipCreate_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdEquipCreateRequest, source);
-            instance = _;
+            instance = new global::Cmd.EquipCreate_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }
@@ -949,29 +853,23 @@ public sealed partial class SerializeInterface: TypeModel {
                 case 1:
                     if (instance == null)
                     {
-                        global::Cmd.EquipBreak_Request cmdEquipBreakRequest;
-                        global::Cmd.EquipBreak_Request _ = cmdEquipBreakRequest = new global::Cmd.EquipBreak_Request();
-                        global::ProtoBuf.ProtoReader.NoteObject(cmdEquipBreakRequest, source);
-                        instance = _;
+                        instance = new global::Cmd.EquipBreak_Request();
+                        global::ProtoBuf.ProtoReader.NoteObject(instance, source);
                     }
                     instance.itemidx = source.ReadInt32();
                     continue;
             }
             if (instance == null)
             {
-                global::Cmd.EquipBreak_Request cmdEquipBreakRequest;
-                global::Cmd.EquipBreak_Request _ = cmdEquipBreakRequest = new global::Cmd.EquipBreak_Request();
-                global::ProtoBuf.ProtoReader.NoteObject(cmdEquipBreakRequest, source);
-                instance = _;
+                instance = new global::Cmd.EquipBreak_Request();
+                global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             source.AppendExtensionData((IExtensible) instance);
         }
         if (instance == null)
         {
-            global::Cmd.EquipBreak_Request cmdEquipBreakRequest;
-            global::Cmd.EquipBreak_Request _ = cmdEquipBreakRequest = new global::Cmd.EquipBreak_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(cmdEquipBreakRequest, source);
-            instance = _;
+            instance = new global::Cmd.EquipBreak_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(instance, source);
         }
         return instance;
     }

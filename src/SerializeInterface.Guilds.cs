@@ -20,11 +20,10 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.LobbyRole_Reponse lobbyRole_Reponse = new Cmd.LobbyRole_Reponse();
+					instance = new Cmd.LobbyRole_Reponse();
 					// The new object is registered with the reader through NoteObject before any
 					// field is read into it.
-					ProtoReader.NoteObject(lobbyRole_Reponse, source);
-					instance = lobbyRole_Reponse;
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Unknown fields are stored on the instance rather than skipped, so Write can
 				// append them back unchanged.
@@ -34,9 +33,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.LobbyRole_Reponse lobbyRole_Reponse2 = new Cmd.LobbyRole_Reponse();
-					ProtoReader.NoteObject(lobbyRole_Reponse2, source);
-					instance = lobbyRole_Reponse2;
+					instance = new Cmd.LobbyRole_Reponse();
+					ProtoReader.NoteObject(instance, source);
 				}
 				System.Collections.Generic.List<Cmd.GameRole_Reponse> list = instance.list;
 				if (list == null)
@@ -64,9 +62,8 @@ public sealed partial class SerializeInterface : TypeModel {
 		}
 		if (instance == null)
 		{
-			Cmd.LobbyRole_Reponse lobbyRole_Reponse3 = new Cmd.LobbyRole_Reponse();
-			ProtoReader.NoteObject(lobbyRole_Reponse3, source);
-			instance = lobbyRole_Reponse3;
+			instance = new Cmd.LobbyRole_Reponse();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -109,9 +106,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.CreateGuild_Request createGuild_Request = new Cmd.CreateGuild_Request();
-					ProtoReader.NoteObject(createGuild_Request, source);
-					instance = createGuild_Request;
+					instance = new Cmd.CreateGuild_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -119,9 +115,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.CreateGuild_Request createGuild_Request2 = new Cmd.CreateGuild_Request();
-					ProtoReader.NoteObject(createGuild_Request2, source);
-					instance = createGuild_Request2;
+					instance = new Cmd.CreateGuild_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				Cmd.CreateGuild_Request createGuild_Request3 = instance;
 				string text = source.ReadString();
@@ -134,9 +129,8 @@ public sealed partial class SerializeInterface : TypeModel {
 		}
 		if (instance == null)
 		{
-			Cmd.CreateGuild_Request createGuild_Request4 = new Cmd.CreateGuild_Request();
-			ProtoReader.NoteObject(createGuild_Request4, source);
-			instance = createGuild_Request4;
+			instance = new Cmd.CreateGuild_Request();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -276,9 +270,8 @@ public sealed partial class SerializeInterface : TypeModel {
 														{
 															if (instance == null)
 															{
-																Cmd.Guild_Response guild_Response = new Cmd.Guild_Response();
-																ProtoReader.NoteObject(guild_Response, source);
-																instance = guild_Response;
+																instance = new Cmd.Guild_Response();
+																ProtoReader.NoteObject(instance, source);
 															}
 															source.AppendExtensionData(instance);
 														}
@@ -286,9 +279,8 @@ public sealed partial class SerializeInterface : TypeModel {
 														{
 															if (instance == null)
 															{
-																Cmd.Guild_Response guild_Response2 = new Cmd.Guild_Response();
-																ProtoReader.NoteObject(guild_Response2, source);
-																instance = guild_Response2;
+																instance = new Cmd.Guild_Response();
+																ProtoReader.NoteObject(instance, source);
 															}
 															// A value that was 0 on the sending side never
 															// arrives, so the field keeps its initial value
@@ -300,9 +292,8 @@ public sealed partial class SerializeInterface : TypeModel {
 													{
 														if (instance == null)
 														{
-															Cmd.Guild_Response guild_Response3 = new Cmd.Guild_Response();
-															ProtoReader.NoteObject(guild_Response3, source);
-															instance = guild_Response3;
+															instance = new Cmd.Guild_Response();
+															ProtoReader.NoteObject(instance, source);
 														}
 														instance.elitistnum = source.ReadInt32();
 													}
@@ -311,9 +302,8 @@ public sealed partial class SerializeInterface : TypeModel {
 												{
 													if (instance == null)
 													{
-														Cmd.Guild_Response guild_Response4 = new Cmd.Guild_Response();
-														ProtoReader.NoteObject(guild_Response4, source);
-														instance = guild_Response4;
+														instance = new Cmd.Guild_Response();
+														ProtoReader.NoteObject(instance, source);
 													}
 													instance.vicechairmannum = source.ReadInt32();
 												}
@@ -322,9 +312,8 @@ public sealed partial class SerializeInterface : TypeModel {
 											{
 												if (instance == null)
 												{
-													Cmd.Guild_Response guild_Response5 = new Cmd.Guild_Response();
-													ProtoReader.NoteObject(guild_Response5, source);
-													instance = guild_Response5;
+													instance = new Cmd.Guild_Response();
+													ProtoReader.NoteObject(instance, source);
 												}
 												instance.guildexp = source.ReadInt32();
 											}
@@ -333,9 +322,8 @@ public sealed partial class SerializeInterface : TypeModel {
 										{
 											if (instance == null)
 											{
-												Cmd.Guild_Response guild_Response6 = new Cmd.Guild_Response();
-												ProtoReader.NoteObject(guild_Response6, source);
-												instance = guild_Response6;
+												instance = new Cmd.Guild_Response();
+												ProtoReader.NoteObject(instance, source);
 											}
 											instance.guildrank = source.ReadInt32();
 										}
@@ -344,9 +332,8 @@ public sealed partial class SerializeInterface : TypeModel {
 									{
 										if (instance == null)
 										{
-											Cmd.Guild_Response guild_Response7 = new Cmd.Guild_Response();
-											ProtoReader.NoteObject(guild_Response7, source);
-											instance = guild_Response7;
+											instance = new Cmd.Guild_Response();
+											ProtoReader.NoteObject(instance, source);
 										}
 										Cmd.Guild_Response guild_Response8 = instance;
 										// Strings arrive length-prefixed in UTF-8. An empty string
@@ -363,9 +350,8 @@ public sealed partial class SerializeInterface : TypeModel {
 								{
 									if (instance == null)
 									{
-										Cmd.Guild_Response guild_Response9 = new Cmd.Guild_Response();
-										ProtoReader.NoteObject(guild_Response9, source);
-										instance = guild_Response9;
+										instance = new Cmd.Guild_Response();
+										ProtoReader.NoteObject(instance, source);
 									}
 									instance.guildlv = source.ReadInt32();
 								}
@@ -374,9 +360,8 @@ public sealed partial class SerializeInterface : TypeModel {
 							{
 								if (instance == null)
 								{
-									Cmd.Guild_Response guild_Response10 = new Cmd.Guild_Response();
-									ProtoReader.NoteObject(guild_Response10, source);
-									instance = guild_Response10;
+									instance = new Cmd.Guild_Response();
+									ProtoReader.NoteObject(instance, source);
 								}
 								instance.memnum = source.ReadInt32();
 							}
@@ -385,9 +370,8 @@ public sealed partial class SerializeInterface : TypeModel {
 						{
 							if (instance == null)
 							{
-								Cmd.Guild_Response guild_Response11 = new Cmd.Guild_Response();
-								ProtoReader.NoteObject(guild_Response11, source);
-								instance = guild_Response11;
+								instance = new Cmd.Guild_Response();
+								ProtoReader.NoteObject(instance, source);
 							}
 							Cmd.Guild_Response guild_Response12 = instance;
 							string text2 = source.ReadString();
@@ -401,9 +385,8 @@ public sealed partial class SerializeInterface : TypeModel {
 					{
 						if (instance == null)
 						{
-							Cmd.Guild_Response guild_Response13 = new Cmd.Guild_Response();
-							ProtoReader.NoteObject(guild_Response13, source);
-							instance = guild_Response13;
+							instance = new Cmd.Guild_Response();
+							ProtoReader.NoteObject(instance, source);
 						}
 						instance.chairmanuid = source.ReadInt32();
 					}
@@ -412,9 +395,8 @@ public sealed partial class SerializeInterface : TypeModel {
 				{
 					if (instance == null)
 					{
-						Cmd.Guild_Response guild_Response14 = new Cmd.Guild_Response();
-						ProtoReader.NoteObject(guild_Response14, source);
-						instance = guild_Response14;
+						instance = new Cmd.Guild_Response();
+						ProtoReader.NoteObject(instance, source);
 					}
 					Cmd.Guild_Response guild_Response15 = instance;
 					string text3 = source.ReadString();
@@ -428,18 +410,16 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.Guild_Response guild_Response16 = new Cmd.Guild_Response();
-					ProtoReader.NoteObject(guild_Response16, source);
-					instance = guild_Response16;
+					instance = new Cmd.Guild_Response();
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.guildidx = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			Cmd.Guild_Response guild_Response17 = new Cmd.Guild_Response();
-			ProtoReader.NoteObject(guild_Response17, source);
-			instance = guild_Response17;
+			instance = new Cmd.Guild_Response();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -484,9 +464,8 @@ public sealed partial class SerializeInterface : TypeModel {
 				{
 					if (instance == null)
 					{
-						Cmd.GuildList_Request guildList_Request = new Cmd.GuildList_Request();
-						ProtoReader.NoteObject(guildList_Request, source);
-						instance = guildList_Request;
+						instance = new Cmd.GuildList_Request();
+						ProtoReader.NoteObject(instance, source);
 					}
 					source.AppendExtensionData(instance);
 				}
@@ -494,9 +473,8 @@ public sealed partial class SerializeInterface : TypeModel {
 				{
 					if (instance == null)
 					{
-						Cmd.GuildList_Request guildList_Request2 = new Cmd.GuildList_Request();
-						ProtoReader.NoteObject(guildList_Request2, source);
-						instance = guildList_Request2;
+						instance = new Cmd.GuildList_Request();
+						ProtoReader.NoteObject(instance, source);
 					}
 					instance.num = source.ReadInt32();
 				}
@@ -505,18 +483,16 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildList_Request guildList_Request3 = new Cmd.GuildList_Request();
-					ProtoReader.NoteObject(guildList_Request3, source);
-					instance = guildList_Request3;
+					instance = new Cmd.GuildList_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.idx = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			Cmd.GuildList_Request guildList_Request4 = new Cmd.GuildList_Request();
-			ProtoReader.NoteObject(guildList_Request4, source);
-			instance = guildList_Request4;
+			instance = new Cmd.GuildList_Request();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -563,9 +539,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildList guildList = new Cmd.GuildList();
-					ProtoReader.NoteObject(guildList, source);
-					instance = guildList;
+					instance = new Cmd.GuildList();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -573,9 +548,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildList guildList2 = new Cmd.GuildList();
-					ProtoReader.NoteObject(guildList2, source);
-					instance = guildList2;
+					instance = new Cmd.GuildList();
+					ProtoReader.NoteObject(instance, source);
 				}
 				System.Collections.Generic.List<Cmd.Guild_Response> list = instance.list;
 				if (list == null)
@@ -600,9 +574,8 @@ public sealed partial class SerializeInterface : TypeModel {
 		}
 		if (instance == null)
 		{
-			Cmd.GuildList guildList3 = new Cmd.GuildList();
-			ProtoReader.NoteObject(guildList3, source);
-			instance = guildList3;
+			instance = new Cmd.GuildList();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -687,9 +660,8 @@ public sealed partial class SerializeInterface : TypeModel {
 									{
 										if (instance == null)
 										{
-											Cmd.RoleGuild_Response roleGuild_Response = new Cmd.RoleGuild_Response();
-											ProtoReader.NoteObject(roleGuild_Response, source);
-											instance = roleGuild_Response;
+											instance = new Cmd.RoleGuild_Response();
+											ProtoReader.NoteObject(instance, source);
 										}
 										source.AppendExtensionData(instance);
 									}
@@ -697,9 +669,8 @@ public sealed partial class SerializeInterface : TypeModel {
 									{
 										if (instance == null)
 										{
-											Cmd.RoleGuild_Response roleGuild_Response2 = new Cmd.RoleGuild_Response();
-											ProtoReader.NoteObject(roleGuild_Response2, source);
-											instance = roleGuild_Response2;
+											instance = new Cmd.RoleGuild_Response();
+											ProtoReader.NoteObject(instance, source);
 										}
 										instance.consumecb = source.ReadInt32();
 									}
@@ -708,9 +679,8 @@ public sealed partial class SerializeInterface : TypeModel {
 								{
 									if (instance == null)
 									{
-										Cmd.RoleGuild_Response roleGuild_Response3 = new Cmd.RoleGuild_Response();
-										ProtoReader.NoteObject(roleGuild_Response3, source);
-										instance = roleGuild_Response3;
+										instance = new Cmd.RoleGuild_Response();
+										ProtoReader.NoteObject(instance, source);
 									}
 									instance.convfbtime = source.ReadInt32();
 								}
@@ -719,9 +689,8 @@ public sealed partial class SerializeInterface : TypeModel {
 							{
 								if (instance == null)
 								{
-									Cmd.RoleGuild_Response roleGuild_Response4 = new Cmd.RoleGuild_Response();
-									ProtoReader.NoteObject(roleGuild_Response4, source);
-									instance = roleGuild_Response4;
+									instance = new Cmd.RoleGuild_Response();
+									ProtoReader.NoteObject(instance, source);
 								}
 								instance.convfbcount = source.ReadInt32();
 							}
@@ -730,9 +699,8 @@ public sealed partial class SerializeInterface : TypeModel {
 						{
 							if (instance == null)
 							{
-								Cmd.RoleGuild_Response roleGuild_Response5 = new Cmd.RoleGuild_Response();
-								ProtoReader.NoteObject(roleGuild_Response5, source);
-								instance = roleGuild_Response5;
+								instance = new Cmd.RoleGuild_Response();
+								ProtoReader.NoteObject(instance, source);
 							}
 							instance.contribution = source.ReadInt32();
 						}
@@ -741,9 +709,8 @@ public sealed partial class SerializeInterface : TypeModel {
 					{
 						if (instance == null)
 						{
-							Cmd.RoleGuild_Response roleGuild_Response6 = new Cmd.RoleGuild_Response();
-							ProtoReader.NoteObject(roleGuild_Response6, source);
-							instance = roleGuild_Response6;
+							instance = new Cmd.RoleGuild_Response();
+							ProtoReader.NoteObject(instance, source);
 						}
 						instance.energytime = source.ReadInt32();
 					}
@@ -752,9 +719,8 @@ public sealed partial class SerializeInterface : TypeModel {
 				{
 					if (instance == null)
 					{
-						Cmd.RoleGuild_Response roleGuild_Response7 = new Cmd.RoleGuild_Response();
-						ProtoReader.NoteObject(roleGuild_Response7, source);
-						instance = roleGuild_Response7;
+						instance = new Cmd.RoleGuild_Response();
+						ProtoReader.NoteObject(instance, source);
 					}
 					instance.guildpost = source.ReadInt32();
 				}
@@ -763,18 +729,16 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.RoleGuild_Response roleGuild_Response8 = new Cmd.RoleGuild_Response();
-					ProtoReader.NoteObject(roleGuild_Response8, source);
-					instance = roleGuild_Response8;
+					instance = new Cmd.RoleGuild_Response();
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.guildidx = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			Cmd.RoleGuild_Response roleGuild_Response9 = new Cmd.RoleGuild_Response();
-			ProtoReader.NoteObject(roleGuild_Response9, source);
-			instance = roleGuild_Response9;
+			instance = new Cmd.RoleGuild_Response();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -814,9 +778,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildNotice_Request guildNotice_Request = new Cmd.GuildNotice_Request();
-					ProtoReader.NoteObject(guildNotice_Request, source);
-					instance = guildNotice_Request;
+					instance = new Cmd.GuildNotice_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -824,9 +787,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildNotice_Request guildNotice_Request2 = new Cmd.GuildNotice_Request();
-					ProtoReader.NoteObject(guildNotice_Request2, source);
-					instance = guildNotice_Request2;
+					instance = new Cmd.GuildNotice_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				Cmd.GuildNotice_Request guildNotice_Request3 = instance;
 				string text = source.ReadString();
@@ -838,9 +800,8 @@ public sealed partial class SerializeInterface : TypeModel {
 		}
 		if (instance == null)
 		{
-			Cmd.GuildNotice_Request guildNotice_Request4 = new Cmd.GuildNotice_Request();
-			ProtoReader.NoteObject(guildNotice_Request4, source);
-			instance = guildNotice_Request4;
+			instance = new Cmd.GuildNotice_Request();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -875,9 +836,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildApplyList_Request guildApplyList_Request = new Cmd.GuildApplyList_Request();
-					ProtoReader.NoteObject(guildApplyList_Request, source);
-					instance = guildApplyList_Request;
+					instance = new Cmd.GuildApplyList_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -885,18 +845,16 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildApplyList_Request guildApplyList_Request2 = new Cmd.GuildApplyList_Request();
-					ProtoReader.NoteObject(guildApplyList_Request2, source);
-					instance = guildApplyList_Request2;
+					instance = new Cmd.GuildApplyList_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.type = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			Cmd.GuildApplyList_Request guildApplyList_Request3 = new Cmd.GuildApplyList_Request();
-			ProtoReader.NoteObject(guildApplyList_Request3, source);
-			instance = guildApplyList_Request3;
+			instance = new Cmd.GuildApplyList_Request();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -960,9 +918,8 @@ public sealed partial class SerializeInterface : TypeModel {
 						{
 							if (instance == null)
 							{
-								Cmd.GuildApplyData guildApplyData = new Cmd.GuildApplyData();
-								ProtoReader.NoteObject(guildApplyData, source);
-								instance = guildApplyData;
+								instance = new Cmd.GuildApplyData();
+								ProtoReader.NoteObject(instance, source);
 							}
 							source.AppendExtensionData(instance);
 						}
@@ -970,9 +927,8 @@ public sealed partial class SerializeInterface : TypeModel {
 						{
 							if (instance == null)
 							{
-								Cmd.GuildApplyData guildApplyData2 = new Cmd.GuildApplyData();
-								ProtoReader.NoteObject(guildApplyData2, source);
-								instance = guildApplyData2;
+								instance = new Cmd.GuildApplyData();
+								ProtoReader.NoteObject(instance, source);
 							}
 							instance.applytime = source.ReadInt32();
 						}
@@ -981,9 +937,8 @@ public sealed partial class SerializeInterface : TypeModel {
 					{
 						if (instance == null)
 						{
-							Cmd.GuildApplyData guildApplyData3 = new Cmd.GuildApplyData();
-							ProtoReader.NoteObject(guildApplyData3, source);
-							instance = guildApplyData3;
+							instance = new Cmd.GuildApplyData();
+							ProtoReader.NoteObject(instance, source);
 						}
 						instance.guildidx = source.ReadInt32();
 					}
@@ -992,9 +947,8 @@ public sealed partial class SerializeInterface : TypeModel {
 				{
 					if (instance == null)
 					{
-						Cmd.GuildApplyData guildApplyData4 = new Cmd.GuildApplyData();
-						ProtoReader.NoteObject(guildApplyData4, source);
-						instance = guildApplyData4;
+						instance = new Cmd.GuildApplyData();
+						ProtoReader.NoteObject(instance, source);
 					}
 					Cmd.GuildApplyData guildApplyData5 = instance;
 					string text = source.ReadString();
@@ -1008,18 +962,16 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildApplyData guildApplyData6 = new Cmd.GuildApplyData();
-					ProtoReader.NoteObject(guildApplyData6, source);
-					instance = guildApplyData6;
+					instance = new Cmd.GuildApplyData();
+					ProtoReader.NoteObject(instance, source);
 				}
 				instance.uid = source.ReadInt32();
 			}
 		}
 		if (instance == null)
 		{
-			Cmd.GuildApplyData guildApplyData7 = new Cmd.GuildApplyData();
-			ProtoReader.NoteObject(guildApplyData7, source);
-			instance = guildApplyData7;
+			instance = new Cmd.GuildApplyData();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}
@@ -1063,9 +1015,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildApplyList guildApplyList = new Cmd.GuildApplyList();
-					ProtoReader.NoteObject(guildApplyList, source);
-					instance = guildApplyList;
+					instance = new Cmd.GuildApplyList();
+					ProtoReader.NoteObject(instance, source);
 				}
 				source.AppendExtensionData(instance);
 			}
@@ -1073,9 +1024,8 @@ public sealed partial class SerializeInterface : TypeModel {
 			{
 				if (instance == null)
 				{
-					Cmd.GuildApplyList guildApplyList2 = new Cmd.GuildApplyList();
-					ProtoReader.NoteObject(guildApplyList2, source);
-					instance = guildApplyList2;
+					instance = new Cmd.GuildApplyList();
+					ProtoReader.NoteObject(instance, source);
 				}
 				System.Collections.Generic.List<Cmd.GuildApplyData> list = instance.list;
 				if (list == null)
@@ -1097,9 +1047,8 @@ public sealed partial class SerializeInterface : TypeModel {
 		}
 		if (instance == null)
 		{
-			Cmd.GuildApplyList guildApplyList3 = new Cmd.GuildApplyList();
-			ProtoReader.NoteObject(guildApplyList3, source);
-			instance = guildApplyList3;
+			instance = new Cmd.GuildApplyList();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

@@ -15,12 +15,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                         // The instance is created only when the first field arrives, so a
                         // caller-supplied obj is filled in place and never replaced.
                         if (obj == null) {
-                            global::Cmd.GuildShop_Response newObj = new Cmd.GuildShop_Response();
+                            obj = new Cmd.GuildShop_Response();
                             // NoteObject registers the new instance with the reader before any
                             // field is assigned. Every creation path does the same, so
                             // registration happens whichever field is read first.
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // If field 1 appears more than once, each read overwrites the previous
                         // value and the last value on the wire wins.
@@ -30,9 +29,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if (obj == null) {
-                            global::Cmd.GuildShop_Response newObj = new Cmd.GuildShop_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.GuildShop_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.updatetime = reader.ReadInt32();
                         break;
@@ -40,9 +38,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if (obj == null) {
-                            global::Cmd.GuildShop_Response newObj = new Cmd.GuildShop_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.GuildShop_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // When obj.list already holds items, decoded elements are added after
                         // them, so reading into a populated instance appends rather than replaces.
@@ -74,9 +71,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.GuildShop_Response newObj = new Cmd.GuildShop_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.GuildShop_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         // Unrecognised field numbers are stored as extension data on obj, so
                         // fields this code does not know survive a read and are written back by
@@ -90,9 +86,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         // This is reached when the input held no fields at all, such as a zero-length message or
         // sub-item. The caller still receives a non-null instance with every field at its default.
         if (obj is null) {
-            global::Cmd.GuildShop_Response newObj = new Cmd.GuildShop_Response();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.GuildShop_Response();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -132,9 +127,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.GuildConvFB_Request newObj = new Cmd.GuildConvFB_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.GuildConvFB_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.num = reader.ReadInt32();
                         break;
@@ -142,9 +136,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.GuildConvFB_Request newObj = new Cmd.GuildConvFB_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.GuildConvFB_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -153,9 +146,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.GuildConvFB_Request newObj = new Cmd.GuildConvFB_Request();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.GuildConvFB_Request();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -276,9 +268,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.uid = reader.ReadInt32();
                         break;
@@ -286,9 +277,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.herotid = reader.ReadInt32();
                         break;
@@ -296,9 +286,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.herolv = reader.ReadInt32();
                         break;
@@ -306,9 +295,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.exptub = reader.ReadInt32();
                         break;
@@ -316,9 +304,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 5:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.advlv = reader.ReadInt32();
                         break;
@@ -326,9 +313,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 6:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.tid_1 = reader.ReadInt32();
                         break;
@@ -336,9 +322,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 7:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.lev_1 = reader.ReadInt32();
                         break;
@@ -346,9 +331,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 8:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.tid_2 = reader.ReadInt32();
                         break;
@@ -356,9 +340,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 9:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.lev_2 = reader.ReadInt32();
                         break;
@@ -366,9 +349,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 10:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.tid_3 = reader.ReadInt32();
                         break;
@@ -376,9 +358,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 11:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.lev_3 = reader.ReadInt32();
                         break;
@@ -386,9 +367,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 12:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.tid_4 = reader.ReadInt32();
                         break;
@@ -396,9 +376,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 13:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.lev_4 = reader.ReadInt32();
                         break;
@@ -406,9 +385,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 14:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.quality = reader.ReadInt32();
                         break;
@@ -416,9 +394,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 15:
                     {
                         if (obj == null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.qualexp = reader.ReadInt32();
                         break;
@@ -426,9 +403,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.Hero_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -437,9 +413,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.Hero_Response newObj = new Cmd.Hero_Response();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.Hero_Response();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -491,9 +466,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.HeroList_Response newObj = new Cmd.HeroList_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroList_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // When obj.list already holds heroes, the decoded heroes are added after
                         // them.
@@ -514,9 +488,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.HeroList_Response newObj = new Cmd.HeroList_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroList_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -525,9 +498,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.HeroList_Response newObj = new Cmd.HeroList_Response();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.HeroList_Response();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -567,9 +539,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.HeroIdx_Request newObj = new Cmd.HeroIdx_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdx_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.uid = reader.ReadInt32();
                         break;
@@ -577,9 +548,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if (obj == null) {
-                            global::Cmd.HeroIdx_Request newObj = new Cmd.HeroIdx_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdx_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.herotid = reader.ReadInt32();
                         break;
@@ -587,9 +557,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.HeroIdx_Request newObj = new Cmd.HeroIdx_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdx_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -598,9 +567,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.HeroIdx_Request newObj = new Cmd.HeroIdx_Request();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.HeroIdx_Request();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -630,9 +598,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.CreateHero_Request newObj = new Cmd.CreateHero_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.CreateHero_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.templateidx = reader.ReadInt32();
                         break;
@@ -640,9 +607,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.CreateHero_Request newObj = new Cmd.CreateHero_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.CreateHero_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -651,9 +617,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.CreateHero_Request newObj = new Cmd.CreateHero_Request();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.CreateHero_Request();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -700,9 +665,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.HeroIdxList_Request newObj = new Cmd.HeroIdxList_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdxList_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.type = reader.ReadInt32();
                         break;
@@ -710,9 +674,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if (obj == null) {
-                            global::Cmd.HeroIdxList_Request newObj = new Cmd.HeroIdxList_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdxList_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         // When obj.list already holds entries, the decoded requests are added
                         // after them.
@@ -731,9 +694,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.HeroIdxList_Request newObj = new Cmd.HeroIdxList_Request();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.HeroIdxList_Request();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -742,9 +704,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.HeroIdxList_Request newObj = new Cmd.HeroIdxList_Request();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.HeroIdxList_Request();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }
@@ -808,9 +769,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 1:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.sit_1 = reader.ReadInt32();
                         break;
@@ -818,9 +778,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 2:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.sit_2 = reader.ReadInt32();
                         break;
@@ -828,9 +787,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 3:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.sit_3 = reader.ReadInt32();
                         break;
@@ -838,9 +796,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 4:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.sit_4 = reader.ReadInt32();
                         break;
@@ -848,9 +805,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 5:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.bar = reader.ReadInt32();
                         break;
@@ -858,9 +814,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 case 6:
                     {
                         if (obj == null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj, reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj, reader);
                         }
                         obj.idle = reader.ReadInt32();
                         break;
@@ -868,9 +823,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                 default:
                     {
                         if (obj is null) {
-                            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-                            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-                            obj = newObj;
+                            obj = new Cmd.Team_Response();
+                            ProtoBuf.ProtoReader.NoteObject(obj,reader);
                         }
                         reader.AppendExtensionData(obj);
                         break;
@@ -879,9 +833,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
         }
 
         if (obj is null) {
-            global::Cmd.Team_Response newObj = new Cmd.Team_Response();
-            ProtoBuf.ProtoReader.NoteObject(newObj,reader);
-            obj = newObj;
+            obj = new Cmd.Team_Response();
+            ProtoBuf.ProtoReader.NoteObject(obj,reader);
         }	
         return obj;	
     }

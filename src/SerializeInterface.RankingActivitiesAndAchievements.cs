@@ -22,11 +22,10 @@ using Cmd;
           // come first.
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Ranking_Request();
+            obj = new global::Cmd.Ranking_Request();
             // The new object is registered with the reader before its fields are filled, so
             // reference tracking inside the reader can resolve it while it is still being read.
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // If field 1 appears more than once, each occurrence overwrites the last, so the final
           // value wins.
@@ -37,9 +36,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Ranking_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.Ranking_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // Fields with unknown numbers are kept as extension data on the object instead of being
           // dropped. The matching Write emits them again, so a message passed through this code
@@ -53,9 +51,8 @@ using Cmd;
     // never null, so empty input decodes to all-zero values.
     if(obj==null)
     {
-      var __newObj = new global::Cmd.Ranking_Request();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.Ranking_Request();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -98,9 +95,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ProGrd_Availablescore();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ProGrd_Availablescore();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.availablescore = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -109,9 +105,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ProGrd_Availablescore();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ProGrd_Availablescore();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -120,9 +115,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.ProGrd_Availablescore();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.ProGrd_Availablescore();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -198,9 +192,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.ranking = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -208,9 +201,8 @@ using Cmd;
         case 2: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.uid = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -218,9 +210,8 @@ using Cmd;
         case 3: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.templateidx = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -228,9 +219,8 @@ using Cmd;
         case 4: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.iscontinue = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -238,9 +228,8 @@ using Cmd;
         case 5: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           global::System.String tmp = (global::System.String)reader.ReadString();
           // ReadString gives "" for a zero-length field, and "" is stored. Only a null result
@@ -255,9 +244,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -266,9 +254,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.RankingData();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.RankingData();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -319,9 +306,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // Elements are added to tmp8. When the object already holds a list, tmp8 is that list,
           // so the new elements are appended after any existing ones.
@@ -354,9 +340,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.RankingList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.RankingList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -365,9 +350,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.RankingList();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.RankingList();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -403,9 +387,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Activity_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.Activity_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.actid = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -414,9 +397,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Activity_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.Activity_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -425,9 +407,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.Activity_Request();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.Activity_Request();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -487,9 +468,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.actidx = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -497,9 +477,8 @@ using Cmd;
         case 2: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.templateidx = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -507,9 +486,8 @@ using Cmd;
         case 3: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.isget = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -517,9 +495,8 @@ using Cmd;
         case 4: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.updatetime = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -528,9 +505,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -539,9 +515,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.ActivityData();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.ActivityData();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -583,9 +558,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones, as in RankingList.
@@ -610,9 +584,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivityList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivityList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -621,9 +594,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.ActivityList();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.ActivityList();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -660,9 +632,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivationCode_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivationCode_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // A code that is present but zero-length reads back as "", not null.
           global::System.String tmp = (global::System.String)reader.ReadString();
@@ -676,9 +647,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.ActivationCode_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.ActivationCode_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -687,9 +657,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.ActivationCode_Request();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.ActivationCode_Request();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -733,9 +702,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.templateidx = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -743,9 +711,8 @@ using Cmd;
         case 2: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.isget = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -754,9 +721,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveData();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveData();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -765,9 +731,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.AchieveData();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.AchieveData();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -809,9 +774,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones.
@@ -836,9 +800,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveList();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveList();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -847,9 +810,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.AchieveList();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.AchieveList();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -884,9 +846,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Achieve_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.Achieve_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           obj.templateidx = (global::System.Int32)reader.ReadInt32();
           continue;
@@ -895,9 +856,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.Achieve_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.Achieve_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -906,9 +866,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.Achieve_Request();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.Achieve_Request();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }
@@ -950,9 +909,8 @@ using Cmd;
         case 1: {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveList_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveList_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones.
@@ -977,9 +935,8 @@ using Cmd;
         {
           if(obj==null)
           {
-            var __newObj = new global::Cmd.AchieveList_Request();
-            global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-            obj = __newObj;
+            obj = new global::Cmd.AchieveList_Request();
+            global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
           }
           reader.AppendExtensionData(obj);
           break;
@@ -988,9 +945,8 @@ using Cmd;
     }
     if(obj==null)
     {
-      var __newObj = new global::Cmd.AchieveList_Request();
-      global::ProtoBuf.ProtoReader.NoteObject(__newObj, reader);
-      obj = __newObj;
+      obj = new global::Cmd.AchieveList_Request();
+      global::ProtoBuf.ProtoReader.NoteObject(obj, reader);
     }
     return obj;
   }

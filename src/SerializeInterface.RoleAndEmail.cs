@@ -52,13 +52,12 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																				{
 																					if (obj == null)
 																					{
-																						object obj18 = new Cmd.Role_Reponse();
+																						obj = new Cmd.Role_Reponse();
 																						// The instance is created lazily and registered with
 																						// NoteObject before any field is assigned, so the
 																						// reader's object tracking sees it from its first
 																						// use.
-																						ProtoReader.NoteObject(obj18, reader);
-																						obj = (Cmd.Role_Reponse)obj18;
+																						ProtoReader.NoteObject(obj, reader);
 																					}
 																					// Unrecognised field numbers are kept as extension
 																					// data on the object rather than dropped, so writing
@@ -69,9 +68,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																				{
 																					if (obj == null)
 																					{
-																						object obj17 = new Cmd.Role_Reponse();
-																						ProtoReader.NoteObject(obj17, reader);
-																						obj = (Cmd.Role_Reponse)obj17;
+																						obj = new Cmd.Role_Reponse();
+																						ProtoReader.NoteObject(obj, reader);
 																					}
 																					obj.skilllv = reader.ReadInt32();
 																				}
@@ -80,9 +78,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																			{
 																				if (obj == null)
 																				{
-																					object obj16 = new Cmd.Role_Reponse();
-																					ProtoReader.NoteObject(obj16, reader);
-																					obj = (Cmd.Role_Reponse)obj16;
+																					obj = new Cmd.Role_Reponse();
+																					ProtoReader.NoteObject(obj, reader);
 																				}
 																				obj.skillidx = reader.ReadInt32();
 																			}
@@ -91,9 +88,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																		{
 																			if (obj == null)
 																			{
-																				object obj15 = new Cmd.Role_Reponse();
-																				ProtoReader.NoteObject(obj15, reader);
-																				obj = (Cmd.Role_Reponse)obj15;
+																				obj = new Cmd.Role_Reponse();
+																				ProtoReader.NoteObject(obj, reader);
 																			}
 																			obj.authtime = reader.ReadInt32();
 																		}
@@ -102,9 +98,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																	{
 																		if (obj == null)
 																		{
-																			object obj14 = new Cmd.Role_Reponse();
-																			ProtoReader.NoteObject(obj14, reader);
-																			obj = (Cmd.Role_Reponse)obj14;
+																			obj = new Cmd.Role_Reponse();
+																			ProtoReader.NoteObject(obj, reader);
 																		}
 																		obj.authcard = reader.ReadInt32();
 																	}
@@ -113,9 +108,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 																{
 																	if (obj == null)
 																	{
-																		object obj13 = new Cmd.Role_Reponse();
-																		ProtoReader.NoteObject(obj13, reader);
-																		obj = (Cmd.Role_Reponse)obj13;
+																		obj = new Cmd.Role_Reponse();
+																		ProtoReader.NoteObject(obj, reader);
 																	}
 																	obj.newbies = reader.ReadInt32();
 																}
@@ -124,9 +118,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 															{
 																if (obj == null)
 																{
-																	object obj12 = new Cmd.Role_Reponse();
-																	ProtoReader.NoteObject(obj12, reader);
-																	obj = (Cmd.Role_Reponse)obj12;
+																	obj = new Cmd.Role_Reponse();
+																	ProtoReader.NoteObject(obj, reader);
 																}
 																// A string field on the wire is a varint byte length
 																// followed by that many UTF-8 bytes; a 5-byte name
@@ -144,9 +137,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 														{
 															if (obj == null)
 															{
-																object obj11 = new Cmd.Role_Reponse();
-																ProtoReader.NoteObject(obj11, reader);
-																obj = (Cmd.Role_Reponse)obj11;
+																obj = new Cmd.Role_Reponse();
+																ProtoReader.NoteObject(obj, reader);
 															}
 															obj.mopuptime = reader.ReadInt32();
 														}
@@ -155,9 +147,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 													{
 														if (obj == null)
 														{
-															object obj10 = new Cmd.Role_Reponse();
-															ProtoReader.NoteObject(obj10, reader);
-															obj = (Cmd.Role_Reponse)obj10;
+															obj = new Cmd.Role_Reponse();
+															ProtoReader.NoteObject(obj, reader);
 														}
 														obj.lasttask = reader.ReadInt32();
 													}
@@ -166,9 +157,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 												{
 													if (obj == null)
 													{
-														object obj9 = new Cmd.Role_Reponse();
-														ProtoReader.NoteObject(obj9, reader);
-														obj = (Cmd.Role_Reponse)obj9;
+														obj = new Cmd.Role_Reponse();
+														ProtoReader.NoteObject(obj, reader);
 													}
 													obj.energytime = reader.ReadInt32();
 												}
@@ -177,9 +167,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 											{
 												if (obj == null)
 												{
-													object obj8 = new Cmd.Role_Reponse();
-													ProtoReader.NoteObject(obj8, reader);
-													obj = (Cmd.Role_Reponse)obj8;
+													obj = new Cmd.Role_Reponse();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												obj.ftcapacity = reader.ReadInt32();
 											}
@@ -188,9 +177,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 										{
 											if (obj == null)
 											{
-												object obj7 = new Cmd.Role_Reponse();
-												ProtoReader.NoteObject(obj7, reader);
-												obj = (Cmd.Role_Reponse)obj7;
+												obj = new Cmd.Role_Reponse();
+												ProtoReader.NoteObject(obj, reader);
 											}
 											obj.mctub = reader.ReadInt32();
 										}
@@ -199,9 +187,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 									{
 										if (obj == null)
 										{
-											object obj6 = new Cmd.Role_Reponse();
-											ProtoReader.NoteObject(obj6, reader);
-											obj = (Cmd.Role_Reponse)obj6;
+											obj = new Cmd.Role_Reponse();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										obj.mclevel = reader.ReadInt32();
 									}
@@ -210,9 +197,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 								{
 									if (obj == null)
 									{
-										object obj5 = new Cmd.Role_Reponse();
-										ProtoReader.NoteObject(obj5, reader);
-										obj = (Cmd.Role_Reponse)obj5;
+										obj = new Cmd.Role_Reponse();
+										ProtoReader.NoteObject(obj, reader);
 									}
 									obj.viptub = reader.ReadInt32();
 								}
@@ -221,9 +207,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 							{
 								if (obj == null)
 								{
-									object obj4 = new Cmd.Role_Reponse();
-									ProtoReader.NoteObject(obj4, reader);
-									obj = (Cmd.Role_Reponse)obj4;
+									obj = new Cmd.Role_Reponse();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								obj.viplevel = reader.ReadInt32();
 							}
@@ -232,9 +217,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 						{
 							if (obj == null)
 							{
-								object obj3 = new Cmd.Role_Reponse();
-								ProtoReader.NoteObject(obj3, reader);
-								obj = (Cmd.Role_Reponse)obj3;
+								obj = new Cmd.Role_Reponse();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							obj.captainidx = reader.ReadInt32();
 						}
@@ -243,9 +227,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					{
 						if (obj == null)
 						{
-							object obj2 = new Cmd.Role_Reponse();
-							ProtoReader.NoteObject(obj2, reader);
-							obj = (Cmd.Role_Reponse)obj2;
+							obj = new Cmd.Role_Reponse();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						obj.figureidx = reader.ReadInt32();
 					}
@@ -254,9 +237,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj1 = new Cmd.Role_Reponse();
-						ProtoReader.NoteObject(obj1, reader);
-						obj = (Cmd.Role_Reponse)obj1;
+						obj = new Cmd.Role_Reponse();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					obj.toweridx = reader.ReadInt32();
 				}
@@ -265,9 +247,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj0 = new Cmd.Role_Reponse();
-					ProtoReader.NoteObject(obj0, reader);
-					obj = (Cmd.Role_Reponse)obj0;
+					obj = new Cmd.Role_Reponse();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.towerlevel = reader.ReadInt32();
 			}
@@ -276,9 +257,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		// never returns null.
 		if (obj == null)
 		{
-			object created = new Cmd.Role_Reponse();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.Role_Reponse)created;
+			obj = new Cmd.Role_Reponse();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -329,9 +309,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj2 = new Cmd.Energy_Response();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = (Cmd.Energy_Response)obj2;
+						obj = new Cmd.Energy_Response();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -339,9 +318,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj3 = new Cmd.Energy_Response();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = (Cmd.Energy_Response)obj3;
+						obj = new Cmd.Energy_Response();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					obj.energytime = reader.ReadInt32();
 				}
@@ -350,18 +328,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj4 = new Cmd.Energy_Response();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = (Cmd.Energy_Response)obj4;
+					obj = new Cmd.Energy_Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.energynum = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.Energy_Response();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.Energy_Response)created;
+			obj = new Cmd.Energy_Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -391,9 +367,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = new Cmd.FtCap_Request();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Cmd.FtCap_Request)obj2;
+					obj = new Cmd.FtCap_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -401,18 +376,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj3 = new Cmd.FtCap_Request();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = (Cmd.FtCap_Request)obj3;
+					obj = new Cmd.FtCap_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.ftcap = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.FtCap_Request();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.FtCap_Request)created;
+			obj = new Cmd.FtCap_Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -443,9 +416,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = new Cmd.RoleUid_Request();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Cmd.RoleUid_Request)obj2;
+					obj = new Cmd.RoleUid_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -453,18 +425,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj3 = new Cmd.RoleUid_Request();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = (Cmd.RoleUid_Request)obj3;
+					obj = new Cmd.RoleUid_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.uid = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.RoleUid_Request();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.RoleUid_Request)created;
+			obj = new Cmd.RoleUid_Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -494,9 +464,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = new Cmd.Count_Request();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Cmd.Count_Request)obj2;
+					obj = new Cmd.Count_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -504,18 +473,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj3 = new Cmd.Count_Request();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = (Cmd.Count_Request)obj3;
+					obj = new Cmd.Count_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.num = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.Count_Request();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.Count_Request)created;
+			obj = new Cmd.Count_Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -553,9 +520,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj2 = new Cmd.EmailItem_Response();
-						ProtoReader.NoteObject(obj2, reader);
-						obj = (Cmd.EmailItem_Response)obj2;
+						obj = new Cmd.EmailItem_Response();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					reader.AppendExtensionData(obj);
 				}
@@ -563,9 +529,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj3 = new Cmd.EmailItem_Response();
-						ProtoReader.NoteObject(obj3, reader);
-						obj = (Cmd.EmailItem_Response)obj3;
+						obj = new Cmd.EmailItem_Response();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					obj.itemnum = reader.ReadInt32();
 				}
@@ -574,18 +539,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj4 = new Cmd.EmailItem_Response();
-					ProtoReader.NoteObject(obj4, reader);
-					obj = (Cmd.EmailItem_Response)obj4;
+					obj = new Cmd.EmailItem_Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				obj.templateidx = reader.ReadInt32();
 			}
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.EmailItem_Response();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.EmailItem_Response)created;
+			obj = new Cmd.EmailItem_Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -706,9 +669,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 											{
 												if (obj == null)
 												{
-													object obj2 = new Cmd.Email_Response();
-													ProtoReader.NoteObject(obj2, reader);
-													obj = (Cmd.Email_Response)obj2;
+													obj = new Cmd.Email_Response();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												reader.AppendExtensionData(obj);
 											}
@@ -716,9 +678,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 											{
 												if (obj == null)
 												{
-													object obj3 = new Cmd.Email_Response();
-													ProtoReader.NoteObject(obj3, reader);
-													obj = (Cmd.Email_Response)obj3;
+													obj = new Cmd.Email_Response();
+													ProtoReader.NoteObject(obj, reader);
 												}
 												System.Collections.Generic.List<Cmd.EmailItem_Response> list = obj.list;
 												if (list == null)
@@ -753,9 +714,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 										{
 											if (obj == null)
 											{
-												object obj4 = new Cmd.Email_Response();
-												ProtoReader.NoteObject(obj4, reader);
-												obj = (Cmd.Email_Response)obj4;
+												obj = new Cmd.Email_Response();
+												ProtoReader.NoteObject(obj, reader);
 											}
 											obj.type = reader.ReadInt32();
 										}
@@ -764,9 +724,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 									{
 										if (obj == null)
 										{
-											object obj5 = new Cmd.Email_Response();
-											ProtoReader.NoteObject(obj5, reader);
-											obj = (Cmd.Email_Response)obj5;
+											obj = new Cmd.Email_Response();
+											ProtoReader.NoteObject(obj, reader);
 										}
 										obj.timestamp = reader.ReadInt32();
 									}
@@ -775,9 +734,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 								{
 									if (obj == null)
 									{
-										object obj6 = new Cmd.Email_Response();
-										ProtoReader.NoteObject(obj6, reader);
-										obj = (Cmd.Email_Response)obj6;
+										obj = new Cmd.Email_Response();
+										ProtoReader.NoteObject(obj, reader);
 									}
 									string text4 = reader.ReadString();
 									if (text4 != null)
@@ -790,9 +748,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 							{
 								if (obj == null)
 								{
-									object obj7 = new Cmd.Email_Response();
-									ProtoReader.NoteObject(obj7, reader);
-									obj = (Cmd.Email_Response)obj7;
+									obj = new Cmd.Email_Response();
+									ProtoReader.NoteObject(obj, reader);
 								}
 								string text3 = reader.ReadString();
 								if (text3 != null)
@@ -805,9 +762,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 						{
 							if (obj == null)
 							{
-								object obj8 = new Cmd.Email_Response();
-								ProtoReader.NoteObject(obj8, reader);
-								obj = (Cmd.Email_Response)obj8;
+								obj = new Cmd.Email_Response();
+								ProtoReader.NoteObject(obj, reader);
 							}
 							string text2 = reader.ReadString();
 							if (text2 != null)
@@ -820,9 +776,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					{
 						if (obj == null)
 						{
-							object obj9 = new Cmd.Email_Response();
-							ProtoReader.NoteObject(obj9, reader);
-							obj = (Cmd.Email_Response)obj9;
+							obj = new Cmd.Email_Response();
+							ProtoReader.NoteObject(obj, reader);
 						}
 						obj.suid = reader.ReadInt32();
 					}
@@ -831,9 +786,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				{
 					if (obj == null)
 					{
-						object obj10 = new Cmd.Email_Response();
-						ProtoReader.NoteObject(obj10, reader);
-						obj = (Cmd.Email_Response)obj10;
+						obj = new Cmd.Email_Response();
+						ProtoReader.NoteObject(obj, reader);
 					}
 					obj.uid = reader.ReadInt32();
 				}
@@ -842,9 +796,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj11 = new Cmd.Email_Response();
-					ProtoReader.NoteObject(obj11, reader);
-					obj = (Cmd.Email_Response)obj11;
+					obj = new Cmd.Email_Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -855,9 +808,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.Email_Response();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.Email_Response)created;
+			obj = new Cmd.Email_Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -903,9 +855,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = new Cmd.EmailList_Response();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Cmd.EmailList_Response)obj2;
+					obj = new Cmd.EmailList_Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -913,9 +864,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj3 = new Cmd.EmailList_Response();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = (Cmd.EmailList_Response)obj3;
+					obj = new Cmd.EmailList_Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				System.Collections.Generic.List<Cmd.Email_Response> list = obj.list;
 				if (list == null)
@@ -937,9 +887,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.EmailList_Response();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.EmailList_Response)created;
+			obj = new Cmd.EmailList_Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}
@@ -972,9 +921,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj2 = new Cmd.EmailIdx_Request();
-					ProtoReader.NoteObject(obj2, reader);
-					obj = (Cmd.EmailIdx_Request)obj2;
+					obj = new Cmd.EmailIdx_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				reader.AppendExtensionData(obj);
 			}
@@ -982,9 +930,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			{
 				if (obj == null)
 				{
-					object obj3 = new Cmd.EmailIdx_Request();
-					ProtoReader.NoteObject(obj3, reader);
-					obj = (Cmd.EmailIdx_Request)obj3;
+					obj = new Cmd.EmailIdx_Request();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				string text = reader.ReadString();
 				if (text != null)
@@ -995,9 +942,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		}
 		if (obj == null)
 		{
-			object created = new Cmd.EmailIdx_Request();
-			ProtoReader.NoteObject(created, reader);
-			obj = (Cmd.EmailIdx_Request)created;
+			obj = new Cmd.EmailIdx_Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
 		return obj;
 	}

@@ -23,12 +23,11 @@ public sealed partial class SerializeInterface : TypeModel
 				// updated in place rather than replaced.
 				if (instance == null)
 				{
-					Cmd.BusinessPay_Request businessPay_Request2 = new Cmd.BusinessPay_Request();
+					instance = new Cmd.BusinessPay_Request();
 					// The new object is registered with the reader as soon as it exists and before
 					// any field is stored on it. The same step is repeated wherever an instance is
 					// created below.
-					ProtoReader.NoteObject(businessPay_Request2, source);
-					instance = businessPay_Request2;
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Field 1 is read as text into order.
 				string order = source.ReadString();
@@ -46,9 +45,8 @@ public sealed partial class SerializeInterface : TypeModel
 			{
 				if (instance == null)
 				{
-					Cmd.BusinessPay_Request businessPay_Request = new Cmd.BusinessPay_Request();
-					ProtoReader.NoteObject(businessPay_Request, source);
-					instance = businessPay_Request;
+					instance = new Cmd.BusinessPay_Request();
+					ProtoReader.NoteObject(instance, source);
 				}
 				// Field 2 is read into rep with the same null rule as field 1.
 				string rep = source.ReadString();
@@ -63,9 +61,8 @@ public sealed partial class SerializeInterface : TypeModel
 			// before the field can be attached to it.
 			if (instance == null)
 			{
-				Cmd.BusinessPay_Request businessPay_Request3 = new Cmd.BusinessPay_Request();
-				ProtoReader.NoteObject(businessPay_Request3, source);
-				instance = businessPay_Request3;
+				instance = new Cmd.BusinessPay_Request();
+				ProtoReader.NoteObject(instance, source);
 			}
 			// The unrecognised field is kept in the instance's extension data rather than
 			// discarded. The reader still advances past it, so the loop can continue.
@@ -75,9 +72,8 @@ public sealed partial class SerializeInterface : TypeModel
 		// still receives a fresh, registered object.
 		if (instance == null)
 		{
-			Cmd.BusinessPay_Request businessPay_Request4 = new Cmd.BusinessPay_Request();
-			ProtoReader.NoteObject(businessPay_Request4, source);
-			instance = businessPay_Request4;
+			instance = new Cmd.BusinessPay_Request();
+			ProtoReader.NoteObject(instance, source);
 		}
 		return instance;
 	}

@@ -18,9 +18,8 @@
 					// with the reader through NoteObject before any data is stored in it.
 					if (value == null)
 					{
-						global::Cmd.Balance_Request balanceRequest = new global::Cmd.Balance_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(balanceRequest, source);
-						value = balanceRequest;
+						value = new global::Cmd.Balance_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					// Field numbers this reader does not know are stored on the object as
 					// extension data instead of being dropped. Write appends them again after the
@@ -31,9 +30,8 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.Balance_Request balanceRequest2 = new global::Cmd.Balance_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(balanceRequest2, source);
-						value = balanceRequest2;
+						value = new global::Cmd.Balance_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					global::Cmd.Balance_Request target = value;
 					string text = source.ReadString();
@@ -49,9 +47,8 @@
 			// still gives a new default instance. This method never returns null.
 			if (value == null)
 			{
-				global::Cmd.Balance_Request balanceRequest3 = new global::Cmd.Balance_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(balanceRequest3, source);
-				value = balanceRequest3;
+				value = new global::Cmd.Balance_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -115,9 +112,8 @@
 						{
 							if (value == null)
 							{
-								global::Cmd.Balance_Reponse.Server server = new global::Cmd.Balance_Reponse.Server();
-								global::ProtoBuf.ProtoReader.NoteObject(server, source);
-								value = server;
+								value = new global::Cmd.Balance_Reponse.Server();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							source.AppendExtensionData(value);
 						}
@@ -125,9 +121,8 @@
 						{
 							if (value == null)
 							{
-								global::Cmd.Balance_Reponse.Server server2 = new global::Cmd.Balance_Reponse.Server();
-								global::ProtoBuf.ProtoReader.NoteObject(server2, source);
-								value = server2;
+								value = new global::Cmd.Balance_Reponse.Server();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							global::Cmd.Balance_Reponse.Server target = value;
 							string text = source.ReadString();
@@ -141,9 +136,8 @@
 					{
 						if (value == null)
 						{
-							global::Cmd.Balance_Reponse.Server server3 = new global::Cmd.Balance_Reponse.Server();
-							global::ProtoBuf.ProtoReader.NoteObject(server3, source);
-							value = server3;
+							value = new global::Cmd.Balance_Reponse.Server();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						value.state = source.ReadInt32();
 					}
@@ -152,18 +146,16 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.Balance_Reponse.Server server4 = new global::Cmd.Balance_Reponse.Server();
-						global::ProtoBuf.ProtoReader.NoteObject(server4, source);
-						value = server4;
+						value = new global::Cmd.Balance_Reponse.Server();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.sid = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::Cmd.Balance_Reponse.Server server5 = new global::Cmd.Balance_Reponse.Server();
-				global::ProtoBuf.ProtoReader.NoteObject(server5, source);
-				value = server5;
+				value = new global::Cmd.Balance_Reponse.Server();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -207,9 +199,8 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.Balance_Reponse balanceReponse = new global::Cmd.Balance_Reponse();
-						global::ProtoBuf.ProtoReader.NoteObject(balanceReponse, source);
-						value = balanceReponse;
+						value = new global::Cmd.Balance_Reponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 				}
@@ -217,9 +208,8 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.Balance_Reponse balanceReponse2 = new global::Cmd.Balance_Reponse();
-						global::ProtoBuf.ProtoReader.NoteObject(balanceReponse2, source);
-						value = balanceReponse2;
+						value = new global::Cmd.Balance_Reponse();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					global::System.Collections.Generic.List<global::Cmd.Balance_Reponse.Server> list = value.list;
 					if (list == null)
@@ -248,9 +238,8 @@
 			}
 			if (value == null)
 			{
-				global::Cmd.Balance_Reponse balanceReponse3 = new global::Cmd.Balance_Reponse();
-				global::ProtoBuf.ProtoReader.NoteObject(balanceReponse3, source);
-				value = balanceReponse3;
+				value = new global::Cmd.Balance_Reponse();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -318,9 +307,8 @@
 								{
 									if (value == null)
 									{
-										global::Cmd.BcampHero_Response bcampHero_Response = new global::Cmd.BcampHero_Response();
-										global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response, source);
-										value = bcampHero_Response;
+										value = new global::Cmd.BcampHero_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(value, source);
 									}
 									source.AppendExtensionData(value);
 								}
@@ -328,9 +316,8 @@
 								{
 									if (value == null)
 									{
-										global::Cmd.BcampHero_Response bcampHero_Response2 = new global::Cmd.BcampHero_Response();
-										global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response2, source);
-										value = bcampHero_Response2;
+										value = new global::Cmd.BcampHero_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(value, source);
 									}
 									value.bcamptime = source.ReadInt32();
 								}
@@ -339,9 +326,8 @@
 							{
 								if (value == null)
 								{
-									global::Cmd.BcampHero_Response bcampHero_Response3 = new global::Cmd.BcampHero_Response();
-									global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response3, source);
-									value = bcampHero_Response3;
+									value = new global::Cmd.BcampHero_Response();
+									global::ProtoBuf.ProtoReader.NoteObject(value, source);
 								}
 								value.bcampindex = source.ReadInt32();
 							}
@@ -350,9 +336,8 @@
 						{
 							if (value == null)
 							{
-								global::Cmd.BcampHero_Response bcampHero_Response4 = new global::Cmd.BcampHero_Response();
-								global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response4, source);
-								value = bcampHero_Response4;
+								value = new global::Cmd.BcampHero_Response();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							value.bcamptype = source.ReadInt32();
 						}
@@ -361,9 +346,8 @@
 					{
 						if (value == null)
 						{
-							global::Cmd.BcampHero_Response bcampHero_Response5 = new global::Cmd.BcampHero_Response();
-							global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response5, source);
-							value = bcampHero_Response5;
+							value = new global::Cmd.BcampHero_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						value.herotid = source.ReadInt32();
 					}
@@ -372,18 +356,16 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.BcampHero_Response bcampHero_Response6 = new global::Cmd.BcampHero_Response();
-						global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response6, source);
-						value = bcampHero_Response6;
+						value = new global::Cmd.BcampHero_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.isbcamp = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::Cmd.BcampHero_Response bcampHero_Response7 = new global::Cmd.BcampHero_Response();
-				global::ProtoBuf.ProtoReader.NoteObject(bcampHero_Response7, source);
-				value = bcampHero_Response7;
+				value = new global::Cmd.BcampHero_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -431,9 +413,8 @@
 					{
 						if (value == null)
 						{
-							global::Cmd.Bcamp_Response bcamp_Response = new global::Cmd.Bcamp_Response();
-							global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response, source);
-							value = bcamp_Response;
+							value = new global::Cmd.Bcamp_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						source.AppendExtensionData(value);
 					}
@@ -441,9 +422,8 @@
 					{
 						if (value == null)
 						{
-							global::Cmd.Bcamp_Response bcamp_Response2 = new global::Cmd.Bcamp_Response();
-							global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response2, source);
-							value = bcamp_Response2;
+							value = new global::Cmd.Bcamp_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						global::System.Collections.Generic.List<global::Cmd.BcampHero_Response> list = value.list;
 						if (list == null)
@@ -467,18 +447,16 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.Bcamp_Response bcamp_Response3 = new global::Cmd.Bcamp_Response();
-						global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response3, source);
-						value = bcamp_Response3;
+						value = new global::Cmd.Bcamp_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.bcampnum = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::Cmd.Bcamp_Response bcamp_Response4 = new global::Cmd.Bcamp_Response();
-				global::ProtoBuf.ProtoReader.NoteObject(bcamp_Response4, source);
-				value = bcamp_Response4;
+				value = new global::Cmd.Bcamp_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -530,9 +508,8 @@
 						{
 							if (value == null)
 							{
-								global::Cmd.StartBcamp_Request startBcamp_Request = new global::Cmd.StartBcamp_Request();
-								global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request, source);
-								value = startBcamp_Request;
+								value = new global::Cmd.StartBcamp_Request();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							source.AppendExtensionData(value);
 						}
@@ -540,9 +517,8 @@
 						{
 							if (value == null)
 							{
-								global::Cmd.StartBcamp_Request startBcamp_Request2 = new global::Cmd.StartBcamp_Request();
-								global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request2, source);
-								value = startBcamp_Request2;
+								value = new global::Cmd.StartBcamp_Request();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							value.bcampindex = source.ReadInt32();
 						}
@@ -551,9 +527,8 @@
 					{
 						if (value == null)
 						{
-							global::Cmd.StartBcamp_Request startBcamp_Request3 = new global::Cmd.StartBcamp_Request();
-							global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request3, source);
-							value = startBcamp_Request3;
+							value = new global::Cmd.StartBcamp_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						value.herotid = source.ReadInt32();
 					}
@@ -562,18 +537,16 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.StartBcamp_Request startBcamp_Request4 = new global::Cmd.StartBcamp_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request4, source);
-						value = startBcamp_Request4;
+						value = new global::Cmd.StartBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.type = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::Cmd.StartBcamp_Request startBcamp_Request5 = new global::Cmd.StartBcamp_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(startBcamp_Request5, source);
-				value = startBcamp_Request5;
+				value = new global::Cmd.StartBcamp_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -607,9 +580,8 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.UnlockBcamp_Request unlockBcamp_Request = new global::Cmd.UnlockBcamp_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request, source);
-						value = unlockBcamp_Request;
+						value = new global::Cmd.UnlockBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 				}
@@ -617,18 +589,16 @@
 				{
 					if (value == null)
 					{
-						global::Cmd.UnlockBcamp_Request unlockBcamp_Request2 = new global::Cmd.UnlockBcamp_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request2, source);
-						value = unlockBcamp_Request2;
+						value = new global::Cmd.UnlockBcamp_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.bcampindex = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::Cmd.UnlockBcamp_Request unlockBcamp_Request3 = new global::Cmd.UnlockBcamp_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(unlockBcamp_Request3, source);
-				value = unlockBcamp_Request3;
+				value = new global::Cmd.UnlockBcamp_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -661,9 +631,8 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.RoleUid_Request roleUid_Request = new global::ChatProtocol.RoleUid_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request, source);
-						value = roleUid_Request;
+						value = new global::ChatProtocol.RoleUid_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 				}
@@ -671,18 +640,16 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.RoleUid_Request roleUid_Request2 = new global::ChatProtocol.RoleUid_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request2, source);
-						value = roleUid_Request2;
+						value = new global::ChatProtocol.RoleUid_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.uid = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::ChatProtocol.RoleUid_Request roleUid_Request3 = new global::ChatProtocol.RoleUid_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(roleUid_Request3, source);
-				value = roleUid_Request3;
+				value = new global::ChatProtocol.RoleUid_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -715,9 +682,8 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.ChatLocal_Request chatLocal_Request = new global::ChatProtocol.ChatLocal_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request, source);
-						value = chatLocal_Request;
+						value = new global::ChatProtocol.ChatLocal_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					source.AppendExtensionData(value);
 				}
@@ -725,18 +691,16 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.ChatLocal_Request chatLocal_Request2 = new global::ChatProtocol.ChatLocal_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request2, source);
-						value = chatLocal_Request2;
+						value = new global::ChatProtocol.ChatLocal_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.local = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::ChatProtocol.ChatLocal_Request chatLocal_Request3 = new global::ChatProtocol.ChatLocal_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(chatLocal_Request3, source);
-				value = chatLocal_Request3;
+				value = new global::ChatProtocol.ChatLocal_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -779,9 +743,8 @@
 					{
 						if (value == null)
 						{
-							global::ChatProtocol.ChatToRole_Request chatToRole_Request = new global::ChatProtocol.ChatToRole_Request();
-							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request, source);
-							value = chatToRole_Request;
+							value = new global::ChatProtocol.ChatToRole_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						source.AppendExtensionData(value);
 					}
@@ -789,9 +752,8 @@
 					{
 						if (value == null)
 						{
-							global::ChatProtocol.ChatToRole_Request chatToRole_Request2 = new global::ChatProtocol.ChatToRole_Request();
-							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request2, source);
-							value = chatToRole_Request2;
+							value = new global::ChatProtocol.ChatToRole_Request();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						global::ChatProtocol.ChatToRole_Request target = value;
 						string text = source.ReadString();
@@ -805,18 +767,16 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.ChatToRole_Request chatToRole_Request3 = new global::ChatProtocol.ChatToRole_Request();
-						global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request3, source);
-						value = chatToRole_Request3;
+						value = new global::ChatProtocol.ChatToRole_Request();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.uid = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::ChatProtocol.ChatToRole_Request chatToRole_Request4 = new global::ChatProtocol.ChatToRole_Request();
-				global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Request4, source);
-				value = chatToRole_Request4;
+				value = new global::ChatProtocol.ChatToRole_Request();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}
@@ -885,9 +845,8 @@
 								{
 									if (value == null)
 									{
-										global::ChatProtocol.ChatToRole_Response chatToRole_Response = new global::ChatProtocol.ChatToRole_Response();
-										global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response, source);
-										value = chatToRole_Response;
+										value = new global::ChatProtocol.ChatToRole_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(value, source);
 									}
 									source.AppendExtensionData(value);
 								}
@@ -895,9 +854,8 @@
 								{
 									if (value == null)
 									{
-										global::ChatProtocol.ChatToRole_Response chatToRole_Response2 = new global::ChatProtocol.ChatToRole_Response();
-										global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response2, source);
-										value = chatToRole_Response2;
+										value = new global::ChatProtocol.ChatToRole_Response();
+										global::ProtoBuf.ProtoReader.NoteObject(value, source);
 									}
 									value.updatetime = source.ReadInt32();
 								}
@@ -906,9 +864,8 @@
 							{
 								if (value == null)
 								{
-									global::ChatProtocol.ChatToRole_Response chatToRole_Response3 = new global::ChatProtocol.ChatToRole_Response();
-									global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response3, source);
-									value = chatToRole_Response3;
+									value = new global::ChatProtocol.ChatToRole_Response();
+									global::ProtoBuf.ProtoReader.NoteObject(value, source);
 								}
 								// Field 4 fills message and field 3 fills rolename. The two string
 								// branches differ only in the target member.
@@ -924,9 +881,8 @@
 						{
 							if (value == null)
 							{
-								global::ChatProtocol.ChatToRole_Response chatToRole_Response4 = new global::ChatProtocol.ChatToRole_Response();
-								global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response4, source);
-								value = chatToRole_Response4;
+								value = new global::ChatProtocol.ChatToRole_Response();
+								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
 							global::ChatProtocol.ChatToRole_Response nameTarget = value;
 							string nameText = source.ReadString();
@@ -940,9 +896,8 @@
 					{
 						if (value == null)
 						{
-							global::ChatProtocol.ChatToRole_Response chatToRole_Response5 = new global::ChatProtocol.ChatToRole_Response();
-							global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response5, source);
-							value = chatToRole_Response5;
+							value = new global::ChatProtocol.ChatToRole_Response();
+							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
 						value.targetuid = source.ReadInt32();
 					}
@@ -951,18 +906,16 @@
 				{
 					if (value == null)
 					{
-						global::ChatProtocol.ChatToRole_Response chatToRole_Response6 = new global::ChatProtocol.ChatToRole_Response();
-						global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response6, source);
-						value = chatToRole_Response6;
+						value = new global::ChatProtocol.ChatToRole_Response();
+						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
 					value.uid = source.ReadInt32();
 				}
 			}
 			if (value == null)
 			{
-				global::ChatProtocol.ChatToRole_Response chatToRole_Response7 = new global::ChatProtocol.ChatToRole_Response();
-				global::ProtoBuf.ProtoReader.NoteObject(chatToRole_Response7, source);
-				value = chatToRole_Response7;
+				value = new global::ChatProtocol.ChatToRole_Response();
+				global::ProtoBuf.ProtoReader.NoteObject(value, source);
 			}
 			return value;
 		}

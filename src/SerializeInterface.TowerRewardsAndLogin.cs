@@ -22,15 +22,15 @@ public sealed partial class SerializeInterface : TypeModel
                 case 1:
                     // The object is created only once a field arrives, and NoteObject registers it
                     // with the reader before any value is stored in it.
-                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.KillAction(); ProtoReader.NoteObject(a, b); }
                     a.target = b.ReadInt32();
                     break;
                 case 2:
-                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.KillAction(); ProtoReader.NoteObject(a, b); }
                     a.count = b.ReadInt32();
                     break;
                 default:
-                    if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.KillAction(); ProtoReader.NoteObject(a, b); }
                     // Unknown field numbers go into the object's extension data instead of being
                     // dropped. A field sent by a newer peer therefore survives a read followed by
                     // a write.
@@ -39,7 +39,7 @@ public sealed partial class SerializeInterface : TypeModel
             }
         }
         // Empty input still yields a new default object, so this method never returns null.
-        if (a == null) { global::Cmd.KillAction z = new global::Cmd.KillAction(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.KillAction(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -86,7 +86,7 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a.list;
                         if (t == null) t = new List<global::Cmd.KillAction>();
@@ -109,12 +109,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.KillAction_List z = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.KillAction_List(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     private static void Write(global::Cmd.OtherTower_Response a, ProtoWriter b)
@@ -171,28 +171,28 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
                     a.toweridx = b.ReadInt32();
                     break;
                 case 2:
-                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
                     a.enter = b.ReadInt32();
                     break;
                 case 3:
-                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
                     a.reset = b.ReadInt32();
                     break;
                 case 4:
-                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
                     a.cdtime = b.ReadInt32();
                     break;
                 default:
-                    if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.OtherTower_Response z = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.OtherTower_Response(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -225,7 +225,7 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a.list;
                         if (t == null) t = new List<global::Cmd.OtherTower_Response>();
@@ -244,12 +244,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.OtherTower_List z = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.OtherTower_List(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -285,20 +285,20 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.StarReward(); ProtoReader.NoteObject(a, b); }
                     a.levelidx = b.ReadInt32();
                     break;
                 case 2:
-                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.StarReward(); ProtoReader.NoteObject(a, b); }
                     a.index = b.ReadInt32();
                     break;
                 default:
-                    if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.StarReward(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.StarReward z = new global::Cmd.StarReward(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.StarReward(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     private static void Write(global::Cmd.TowerLevel a, ProtoWriter b)
@@ -322,16 +322,16 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(a, b); }
                     a.levelidx = b.ReadInt32();
                     break;
                 default:
-                    if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.TowerLevel z = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.TowerLevel(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -377,16 +377,16 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.TowerReward(); ProtoReader.NoteObject(a, b); }
                     a.levelidx = b.ReadInt32();
                     break;
                 case 2:
-                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.TowerReward(); ProtoReader.NoteObject(a, b); }
                     a.starnum = b.ReadInt32();
                     break;
                 case 3:
                     {
-                        if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                        if (a == null) { a = new global::Cmd.TowerReward(); ProtoReader.NoteObject(a, b); }
                         var t = a.rewardlist;
                         if (t == null) t = new List<int>();
                         // Field 3 is accepted in both encodings, because protobuf lets a writer
@@ -412,12 +412,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.TowerReward(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.TowerReward z = new global::Cmd.TowerReward(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.TowerReward(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -461,7 +461,7 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         // If the reader yields null, the current value is kept, so merging into an
@@ -471,7 +471,7 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 case 2:
-                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -479,12 +479,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.LoginAC_Request z = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -527,11 +527,11 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(a, b); }
                     a.uid = b.ReadInt32();
                     break;
                 case 2:
-                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -539,12 +539,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.LoginAC_Response z = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -574,7 +574,7 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -582,12 +582,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.LoginVisitor_Request z = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>
@@ -644,7 +644,7 @@ public sealed partial class SerializeInterface : TypeModel
             switch (i)
             {
                 case 1:
-                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -652,7 +652,7 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 case 2:
-                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -660,7 +660,7 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 case 3:
-                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     {
                         var t = a;
                         string tmp = b.ReadString();
@@ -668,12 +668,12 @@ public sealed partial class SerializeInterface : TypeModel
                         break;
                     }
                 default:
-                    if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+                    if (a == null) { a = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(a, b); }
                     b.AppendExtensionData(a);
                     break;
             }
         }
-        if (a == null) { global::Cmd.BindingVisitor_Request z = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(z, b); a = z; }
+        if (a == null) { a = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(a, b); }
         return a;
     }
     /// <summary>

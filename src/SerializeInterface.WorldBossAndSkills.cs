@@ -173,9 +173,8 @@ public sealed partial class SerializeInterface : TypeModel  {
                 // later write.
                 default: {
                     if(obj == null) {
-                        global::Cmd.WorldBossInfo tmp = new global::Cmd.WorldBossInfo();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.WorldBossInfo();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
@@ -184,9 +183,8 @@ public sealed partial class SerializeInterface : TypeModel  {
         // A message with no fields runs no case, yet a fresh instance is still returned here, so
         // this method never returns null.
         if(obj == null) {
-            global::Cmd.WorldBossInfo tmp = new global::Cmd.WorldBossInfo();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.WorldBossInfo();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -245,18 +243,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.BossResult_Request tmp = new global::Cmd.BossResult_Request();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.BossResult_Request();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.BossResult_Request tmp = new global::Cmd.BossResult_Request();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.BossResult_Request();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -357,18 +353,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.BossRole tmp = new global::Cmd.BossRole();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.BossRole();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.BossRole tmp = new global::Cmd.BossRole();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.BossRole();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -439,18 +433,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.BossRoleList tmp = new global::Cmd.BossRoleList();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.BossRoleList();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.BossRoleList tmp = new global::Cmd.BossRoleList();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.BossRoleList();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -490,18 +482,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.TemplateIdx_Request tmp = new global::Cmd.TemplateIdx_Request();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.TemplateIdx_Request();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.TemplateIdx_Request tmp = new global::Cmd.TemplateIdx_Request();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.TemplateIdx_Request();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -574,18 +564,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.WorldBossRole tmp = new global::Cmd.WorldBossRole();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.WorldBossRole();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.WorldBossRole tmp = new global::Cmd.WorldBossRole();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.WorldBossRole();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -662,18 +650,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.Skill_Request tmp = new global::Cmd.Skill_Request();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.Skill_Request();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.Skill_Request tmp = new global::Cmd.Skill_Request();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.Skill_Request();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -804,18 +790,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.Skill_Response.Target tmp = new global::Cmd.Skill_Response.Target();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.Skill_Response.Target();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.Skill_Response.Target tmp = new global::Cmd.Skill_Response.Target();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.Skill_Response.Target();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
@@ -925,18 +909,16 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
                 default: {
                     if(obj == null) {
-                        global::Cmd.Skill_Response tmp = new global::Cmd.Skill_Response();
-                        ProtoReader.NoteObject(tmp, source);
-                        obj = tmp;
+                        obj = new global::Cmd.Skill_Response();
+                        ProtoReader.NoteObject(obj, source);
                     }
                     source.AppendExtensionData(obj);
                     break;
                 }
             }
         if(obj == null) {
-            global::Cmd.Skill_Response tmp = new global::Cmd.Skill_Response();
-            ProtoReader.NoteObject(tmp, source);
-            obj = tmp;
+            obj = new global::Cmd.Skill_Response();
+            ProtoReader.NoteObject(obj, source);
         }
         return obj;
     }
