@@ -99,16 +99,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.GuildConvFB_Request), obj.GetType());
         }	
 
-        int tmp1 = obj.num;
+        int num = obj.num;
         // Zero is skipped because an absent field reads back as 0, so 0 and "not sent" look the
         // same on the wire. Example: num = 300 writes header 0x08 followed by varint 0xAC 0x02,
         // three bytes in total; num = 0 writes nothing.
-        if (tmp1 != default(int)) {
+        if (num != default(int)) {
             // The header byte is (field << 3) | wire type, which for field 1 as Variant is (1 <<
             // 3) | 0 = 0x08. A negative int32 is sign-extended to 64 bits by the varint encoding
             // and takes ten bytes.
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(num, writer);
         }
 
         // Extension data is written after the known fields, so unknown fields come out at the end
@@ -161,96 +161,96 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.Hero_Response), obj.GetType());
         }	
 
-        var val1 = obj.uid;
-        if (val1 != default(int)) {
+        var uid = obj.uid;
+        if (uid != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(uid, writer);
         }
 
-        var val2 = obj.herotid;
-        if (val2 != default(int)) {
+        var herotid = obj.herotid;
+        if (herotid != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(herotid, writer);
         }
 
-        var val3 = obj.herolv;
-        if (val3 != default(int)) {
+        var herolv = obj.herolv;
+        if (herolv != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(herolv, writer);
         }
 
-        var val4 = obj.exptub;
-        if (val4 != default(int)) {
+        var exptub = obj.exptub;
+        if (exptub != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(exptub, writer);
         }
 
-        var val5 = obj.advlv;
-        if (val5 != default(int)) {
+        var advlv = obj.advlv;
+        if (advlv != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(advlv, writer);
         }
 
-        var val6 = obj.tid_1;
-        if (val6 != default(int)) {
+        var tid_1 = obj.tid_1;
+        if (tid_1 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tid_1, writer);
         }
 
-        var val7 = obj.lev_1;
-        if (val7 != default(int)) {
+        var lev_1 = obj.lev_1;
+        if (lev_1 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(lev_1, writer);
         }
 
-        var val8 = obj.tid_2;
-        if (val8 != default(int)) {
+        var tid_2 = obj.tid_2;
+        if (tid_2 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val8, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tid_2, writer);
         }
 
-        var val9 = obj.lev_2;
-        if (val9 != default(int)) {
+        var lev_2 = obj.lev_2;
+        if (lev_2 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val9, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(lev_2, writer);
         }
 
-        var val10 = obj.tid_3;
-        if (val10 != default(int)) {
+        var tid_3 = obj.tid_3;
+        if (tid_3 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val10, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tid_3, writer);
         }
 
-        var val11 = obj.lev_3;
-        if (val11 != default(int)) {
+        var lev_3 = obj.lev_3;
+        if (lev_3 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(11, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val11, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(lev_3, writer);
         }
 
-        var val12 = obj.tid_4;
-        if (val12 != default(int)) {
+        var tid_4 = obj.tid_4;
+        if (tid_4 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(12, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val12, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(tid_4, writer);
         }
 
-        var val13 = obj.lev_4;
-        if (val13 != default(int)) {
+        var lev_4 = obj.lev_4;
+        if (lev_4 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(13, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val13, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(lev_4, writer);
         }
 
-        var val14 = obj.quality;
-        if (val14 != default(int)) {
+        var quality = obj.quality;
+        if (quality != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(14, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val14, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(quality, writer);
         }
 
-        var val15 = obj.qualexp;
-        if (val15 != default(int)) {
+        var qualexp = obj.qualexp;
+        if (qualexp != default(int)) {
             // Field 15 is the highest number whose header fits in one byte: (15 << 3) | 0 = 120.
             // Field 16 would need a two-byte header.
             ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val15, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(qualexp, writer);
         }
 
         // Extension data collected by Read is written after all fifteen known fields.
@@ -513,16 +513,16 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.HeroIdx_Request), obj.GetType());
         }	
 
-        int tmp1 = obj.uid;
-        if (tmp1 != default(int)) {
+        int uid = obj.uid;
+        if (uid != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(uid, writer);
         }
 
-        int tmp2 = obj.herotid;
-        if (tmp2 != default(int)) {
+        int herotid = obj.herotid;
+        if (herotid != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(herotid, writer);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -582,10 +582,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.CreateHero_Request), obj.GetType());
         }	
 
-        int tmp1 = obj.templateidx;
-        if (tmp1 != default(int)) {
+        int templateidx = obj.templateidx;
+        if (templateidx != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(templateidx, writer);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -630,10 +630,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
 
         // type (field 1) is written before list (field 2). Read accepts the fields in either order
         // and also accepts them interleaved.
-        var val1 = obj.type;
-        if (val1 != default(int)) {
+        var type = obj.type;
+        if (type != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 
         var tmp2 = obj.list;
@@ -720,40 +720,40 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.Team_Response), obj.GetType());
         }	
 
-        int tmp1 = obj.sit_1;
-        if (tmp1 != default(int)) {
+        int sit_1 = obj.sit_1;
+        if (sit_1 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(sit_1, writer);
         }
 
-        int tmp2 = obj.sit_2;
-        if (tmp2 != default(int)) {
+        int sit_2 = obj.sit_2;
+        if (sit_2 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(sit_2, writer);
         }
 
-        int tmp3 = obj.sit_3;
-        if (tmp3 != default(int)) {
+        int sit_3 = obj.sit_3;
+        if (sit_3 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(sit_3, writer);
         }
 
-        int tmp4 = obj.sit_4;
-        if (tmp4 != default(int)) {
+        int sit_4 = obj.sit_4;
+        if (sit_4 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(sit_4, writer);
         }
 
-        int tmp5 = obj.bar;
-        if (tmp5 != default(int)) {
+        int bar = obj.bar;
+        if (bar != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(bar, writer);
         }
 
-        int tmp6 = obj.idle;
-        if (tmp6 != default(int)) {
+        int idle = obj.idle;
+        if (idle != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(idle, writer);
         }
 
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
@@ -848,46 +848,46 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ThrowUnexpectedSubtype(typeof(global::Cmd.SkillInfo_Response), obj.GetType());
         }	
 
-        int tmp1 = obj.herotid;
-        if (tmp1 != default(int)) {
+        int herotid = obj.herotid;
+        if (herotid != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp1, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(herotid, writer);
         }
 
-        int tmp2 = obj.skill_1;
-        if (tmp2 != default(int)) {
+        int skill_1 = obj.skill_1;
+        if (skill_1 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp2, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_1, writer);
         }
 
-        int tmp3 = obj.skill_2;
-        if (tmp3 != default(int)) {
+        int skill_2 = obj.skill_2;
+        if (skill_2 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp3, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_2, writer);
         }
 
-        int tmp4 = obj.skill_3;
-        if (tmp4 != default(int)) {
+        int skill_3 = obj.skill_3;
+        if (skill_3 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp4, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_3, writer);
         }
 
-        int tmp5 = obj.skill_4;
-        if (tmp5 != default(int)) {
+        int skill_4 = obj.skill_4;
+        if (skill_4 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp5, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_4, writer);
         }
 
-        int tmp6 = obj.skill_5;
-        if (tmp6 != default(int)) {
+        int skill_5 = obj.skill_5;
+        if (skill_5 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(tmp6, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_5, writer);
         }
 
-        int val7 = obj.skill_6;
-        if (val7 != default(int)) {
+        int skill_6 = obj.skill_6;
+        if (skill_6 != default(int)) {
             ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
-            ProtoBuf.ProtoWriter.WriteInt32(val7, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(skill_6, writer);
         }
 
         // Unknown fields stored on obj are written after skill_6.

@@ -311,10 +311,10 @@ using Cmd;
           }
           // Elements are added to tmp8. When the object already holds a list, tmp8 is that list,
           // so the new elements are appended after any existing ones.
-          var tmp8 = obj.list;
-          if(tmp8==null)
+          var list = obj.list;
+          if(list==null)
           {
-            tmp8 = new global::System.Collections.Generic.List<global::Cmd.RankingData>();
+            list = new global::System.Collections.Generic.List<global::Cmd.RankingData>();
           }
           {
             // The field number is saved so the loop can keep taking consecutive entries of the
@@ -331,7 +331,7 @@ using Cmd;
               // contents.
               tmp9 = Read((global::Cmd.RankingData)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              tmp8.Add(tmp9);
+              list.Add(tmp9);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -563,10 +563,10 @@ using Cmd;
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones, as in RankingList.
-          var tmp8 = obj.list;
-          if(tmp8==null)
+          var list = obj.list;
+          if(list==null)
           {
-            tmp8 = new global::System.Collections.Generic.List<global::Cmd.ActivityData>();
+            list = new global::System.Collections.Generic.List<global::Cmd.ActivityData>();
           }
           {
             int _fieldNumber = reader.FieldNumber;
@@ -575,7 +575,7 @@ using Cmd;
               global::Cmd.ActivityData tmp9;
               tmp9 = Read((global::Cmd.ActivityData)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              tmp8.Add(tmp9);
+              list.Add(tmp9);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -779,10 +779,10 @@ using Cmd;
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones.
-          var tmp8 = obj.list;
-          if(tmp8==null)
+          var list = obj.list;
+          if(list==null)
           {
-            tmp8 = new global::System.Collections.Generic.List<global::Cmd.AchieveData>();
+            list = new global::System.Collections.Generic.List<global::Cmd.AchieveData>();
           }
           {
             int _fieldNumber = reader.FieldNumber;
@@ -791,7 +791,7 @@ using Cmd;
               global::Cmd.AchieveData tmp9;
               tmp9 = Read((global::Cmd.AchieveData)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              tmp8.Add(tmp9);
+              list.Add(tmp9);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -914,10 +914,10 @@ using Cmd;
           }
           // When the object already holds a list, new elements are appended after its existing
           // ones.
-          var tmp8 = obj.list;
-          if(tmp8==null)
+          var list = obj.list;
+          if(list==null)
           {
-            tmp8 = new global::System.Collections.Generic.List<global::Cmd.Achieve_Request>();
+            list = new global::System.Collections.Generic.List<global::Cmd.Achieve_Request>();
           }
           {
             int _fieldNumber = reader.FieldNumber;
@@ -926,7 +926,7 @@ using Cmd;
               global::Cmd.Achieve_Request tmp9;
               tmp9 = Read((global::Cmd.Achieve_Request)null, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              tmp8.Add(tmp9);
+              list.Add(tmp9);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;

@@ -135,11 +135,11 @@ public sealed partial class SerializeInterface : TypeModel
 			// Example: -1 takes ten bytes.
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.updatetime;
-		if (num2 != 0)
+		int updatetime = instance.updatetime;
+		if (updatetime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(updatetime, dest);
 		}
 		// Unknown fields kept by Read are written after the known ones, so a message from a newer
 		// peer keeps them across a round trip.
@@ -203,53 +203,53 @@ public sealed partial class SerializeInterface : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.reward_1;
-		if (num2 != 0)
+		int reward_1 = instance.reward_1;
+		if (reward_1 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(reward_1, dest);
 		}
-		int num3 = instance.reward_2;
-		if (num3 != 0)
+		int reward_2 = instance.reward_2;
+		if (reward_2 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(reward_2, dest);
 		}
-		int num4 = instance.reward_3;
-		if (num4 != 0)
+		int reward_3 = instance.reward_3;
+		if (reward_3 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(reward_3, dest);
 		}
-		int num5 = instance.reward_4;
-		if (num5 != 0)
+		int reward_4 = instance.reward_4;
+		if (reward_4 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num5, dest);
+			ProtoWriter.WriteInt32(reward_4, dest);
 		}
-		int num6 = instance.reward_5;
-		if (num6 != 0)
+		int reward_5 = instance.reward_5;
+		if (reward_5 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num6, dest);
+			ProtoWriter.WriteInt32(reward_5, dest);
 		}
-		int num7 = instance.reward_6;
-		if (num7 != 0)
+		int reward_6 = instance.reward_6;
+		if (reward_6 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num7, dest);
+			ProtoWriter.WriteInt32(reward_6, dest);
 		}
-		int num8 = instance.reward_7;
-		if (num8 != 0)
+		int reward_7 = instance.reward_7;
+		if (reward_7 != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num8, dest);
+			ProtoWriter.WriteInt32(reward_7, dest);
 		}
-		int num9 = instance.updatetime;
-		if (num9 != 0)
+		int updatetime = instance.updatetime;
+		if (updatetime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num9, dest);
+			ProtoWriter.WriteInt32(updatetime, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -690,11 +690,11 @@ public sealed partial class SerializeInterface : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.updatetime;
-		if (num2 != 0)
+		int updatetime = instance.updatetime;
+		if (updatetime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(updatetime, dest);
 		}
 		// Elements are written unpacked, one header each. Unlike the scalar fields, zeros are
 		// written too, so the element count and positions survive. A null list writes nothing,
@@ -708,17 +708,17 @@ public sealed partial class SerializeInterface : TypeModel
 				ProtoWriter.WriteInt32(item, dest);
 			}
 		}
-		int num3 = instance.diggoldcount;
-		if (num3 != 0)
+		int diggoldcount = instance.diggoldcount;
+		if (diggoldcount != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(diggoldcount, dest);
 		}
-		int num4 = instance.diggoldtime;
-		if (num4 != 0)
+		int diggoldtime = instance.diggoldtime;
+		if (diggoldtime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(diggoldtime, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}
@@ -894,11 +894,11 @@ public sealed partial class SerializeInterface : TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = instance.updatetime;
-		if (num2 != 0)
+		int updatetime = instance.updatetime;
+		if (updatetime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(updatetime, dest);
 		}
 		ProtoWriter.AppendExtensionData(instance, dest);
 	}

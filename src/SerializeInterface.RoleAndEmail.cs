@@ -284,11 +284,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = obj.energytime;
-		if (num2 != 0)
+		int energytime = obj.energytime;
+		if (energytime != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(energytime, dest);
 		}
 		// Extension data collected on read is written after the known fields, so unknown fields
 		// survive a read-write round trip.
@@ -501,11 +501,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = obj.itemnum;
-		if (num2 != 0)
+		int itemnum = obj.itemnum;
+		if (itemnum != 0)
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(itemnum, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}
@@ -576,17 +576,17 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = obj.suid;
-		if (num2 != 0)
+		int suid = obj.suid;
+		if (suid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(suid, dest);
 		}
-		string text2 = obj.sname;
-		if (text2 != null && text2 != "")
+		string sname = obj.sname;
+		if (sname != null && sname != "")
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(sname, dest);
 		}
 		string text3 = obj.text;
 		if (text3 != null && text3 != "")
@@ -594,23 +594,23 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
 			ProtoWriter.WriteString(text3, dest);
 		}
-		string text4 = obj.title;
-		if (text4 != null && text4 != "")
+		string title = obj.title;
+		if (title != null && title != "")
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
-			ProtoWriter.WriteString(text4, dest);
+			ProtoWriter.WriteString(title, dest);
 		}
-		int num3 = obj.timestamp;
-		if (num3 != 0)
+		int timestamp = obj.timestamp;
+		if (timestamp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(timestamp, dest);
 		}
-		int num4 = obj.type;
-		if (num4 != 0)
+		int type = obj.type;
+		if (type != 0)
 		{
 			ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(type, dest);
 		}
 		System.Collections.Generic.List<Cmd.EmailItem_Response> list = obj.list;
 		// A null list and an empty list both write nothing, so a reader sees no field 9 in either
@@ -964,11 +964,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 			ProtoWriter.WriteString(text, dest);
 		}
-		string text2 = obj.rolename;
-		if (text2 != null && text2 != "")
+		string rolename = obj.rolename;
+		if (rolename != null && rolename != "")
 		{
 			ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
-			ProtoWriter.WriteString(text2, dest);
+			ProtoWriter.WriteString(rolename, dest);
 		}
 		int num = obj.uid;
 		if (num != 0)
@@ -976,23 +976,23 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 			ProtoWriter.WriteInt32(num, dest);
 		}
-		int num2 = obj.templateidx;
-		if (num2 != 0)
+		int templateidx = obj.templateidx;
+		if (templateidx != 0)
 		{
 			ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num2, dest);
+			ProtoWriter.WriteInt32(templateidx, dest);
 		}
-		int num3 = obj.targetuid;
-		if (num3 != 0)
+		int targetuid = obj.targetuid;
+		if (targetuid != 0)
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num3, dest);
+			ProtoWriter.WriteInt32(targetuid, dest);
 		}
-		int num4 = obj.timestamp;
-		if (num4 != 0)
+		int timestamp = obj.timestamp;
+		if (timestamp != 0)
 		{
 			ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
-			ProtoWriter.WriteInt32(num4, dest);
+			ProtoWriter.WriteInt32(timestamp, dest);
 		}
 		ProtoWriter.AppendExtensionData(obj, dest);
 	}

@@ -107,7 +107,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				// TryReadFieldHeader consumes the next header only when it has this same field
 				// number, so one consecutive run of elements is read here. A later, non-adjacent
 				// run comes back through the outer loop.
-				int num2 = input.FieldNumber;
+				int fieldNumber = input.FieldNumber;
 				do
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(input);
@@ -117,7 +117,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, input);
 					list.Add(item);
 				}
-				while (input.TryReadFieldHeader(num2));
+				while (input.TryReadFieldHeader(fieldNumber));
 			}
 			else
 			{
@@ -173,12 +173,12 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				// with one header per element.
 				if (input.WireType != ProtoBuf.WireType.String)
 				{
-					int num2 = input.FieldNumber;
+					int fieldNumber = input.FieldNumber;
 					do
 					{
 						list.Add(input.ReadInt32());
 					}
-					while (input.TryReadFieldHeader(num2));
+					while (input.TryReadFieldHeader(fieldNumber));
 				}
 				else
 				{
@@ -421,7 +421,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.NoteObject(value, input);
 				}
 				List<Cmd.SimpleRoleInfo> list = value.list ?? new List<Cmd.SimpleRoleInfo>();
-				int num2 = input.FieldNumber;
+				int fieldNumber = input.FieldNumber;
 				do
 				{
 					ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(input);
@@ -429,7 +429,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					ProtoBuf.ProtoReader.EndSubItem(token, input);
 					list.Add(item);
 				}
-				while (input.TryReadFieldHeader(num2));
+				while (input.TryReadFieldHeader(fieldNumber));
 			}
 			else
 			{

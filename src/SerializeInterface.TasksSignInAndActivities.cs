@@ -61,9 +61,9 @@ public sealed partial class SerializeInterface : TypeModel
       // cannot encode, so it throws.
       if (!value.GetType().Equals(typeof(global::Cmd.TaskIdxList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.TaskIdxList), value.GetType());
       {
-        global::System.Collections.Generic.List<global::Cmd.TaskIdx> tmp4 = value.list;
-        if (tmp4 != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.TaskIdx>.Enumerator en4 = tmp4.GetEnumerator()) {
+        global::System.Collections.Generic.List<global::Cmd.TaskIdx> list = value.list;
+        if (list != null) {
+          using (global::System.Collections.Generic.List<global::Cmd.TaskIdx>.Enumerator en4 = list.GetEnumerator()) {
             while (en4.MoveNext()) { global::Cmd.TaskIdx tmp = en4.Current; 
               // Embedded messages use the length-delimited wire type. StartSubItem and EndSubItem
               // must stay paired around the nested Write so the length prefix matches the bytes
@@ -94,7 +94,7 @@ public sealed partial class SerializeInterface : TypeModel
               // The field number is saved so the loop below consumes elements only while the next
               // header repeats it. A different number ends the loop and goes back to the outer
               // switch.
-              int num2 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               // Each element is read with a null instance, so a new object is built per entry
               // rather than reusing one.
@@ -102,7 +102,7 @@ public sealed partial class SerializeInterface : TypeModel
               ProtoReader.EndSubItem(token, source);
               // Entries for this field that are not adjacent in the stream reach case 1 again on a
               // later pass of the outer loop.
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(num2));
+              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -204,9 +204,9 @@ public sealed partial class SerializeInterface : TypeModel
       }
       {
         // Entries are written in list order, and a reader rebuilds them in that same order.
-        global::System.Collections.Generic.List<global::Cmd.TaskState> tmp4 = value.list;
-        if (tmp4 != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.TaskState>.Enumerator en4 = tmp4.GetEnumerator()) {
+        global::System.Collections.Generic.List<global::Cmd.TaskState> list = value.list;
+        if (list != null) {
+          using (global::System.Collections.Generic.List<global::Cmd.TaskState>.Enumerator en4 = list.GetEnumerator()) {
             while (en4.MoveNext()) { global::Cmd.TaskState tmp = en4.Current; 
               ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
@@ -246,11 +246,11 @@ public sealed partial class SerializeInterface : TypeModel
             if (instance==null) { instance = new global::Cmd.DailyTask(); ProtoReader.NoteObject(instance, source); }
             {
               global::System.Collections.Generic.List<global::Cmd.TaskState> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.TaskState>();
-              int num2 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               global::Cmd.TaskState tmp5 = Read((global::Cmd.TaskState)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(num2));
+              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -329,9 +329,9 @@ public sealed partial class SerializeInterface : TypeModel
     {
       if (!value.GetType().Equals(typeof(global::Cmd.SignList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.SignList), value.GetType());
       {
-        global::System.Collections.Generic.List<global::Cmd.Sign> tmp4 = value.list;
-        if (tmp4 != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.Sign>.Enumerator en4 = tmp4.GetEnumerator()) {
+        global::System.Collections.Generic.List<global::Cmd.Sign> list = value.list;
+        if (list != null) {
+          using (global::System.Collections.Generic.List<global::Cmd.Sign>.Enumerator en4 = list.GetEnumerator()) {
             while (en4.MoveNext()) { global::Cmd.Sign tmp = en4.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
@@ -375,11 +375,11 @@ public sealed partial class SerializeInterface : TypeModel
             if (instance==null) { instance = new global::Cmd.SignList(); ProtoReader.NoteObject(instance, source); }
             {
               global::System.Collections.Generic.List<global::Cmd.Sign> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.Sign>();
-              int num2 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               global::Cmd.Sign tmp5 = Read((global::Cmd.Sign)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(num2));
+              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
           case 2: 
@@ -463,9 +463,9 @@ public sealed partial class SerializeInterface : TypeModel
     {
       if (!value.GetType().Equals(typeof(global::Cmd.ActivitySimpleList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.ActivitySimpleList), value.GetType());
       {
-        global::System.Collections.Generic.List<global::Cmd.ActivitySimple> tmp4 = value.list;
-        if (tmp4 != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.ActivitySimple>.Enumerator en4 = tmp4.GetEnumerator()) {
+        global::System.Collections.Generic.List<global::Cmd.ActivitySimple> list = value.list;
+        if (list != null) {
+          using (global::System.Collections.Generic.List<global::Cmd.ActivitySimple>.Enumerator en4 = list.GetEnumerator()) {
             while (en4.MoveNext()) { global::Cmd.ActivitySimple tmp = en4.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
@@ -493,11 +493,11 @@ public sealed partial class SerializeInterface : TypeModel
             if (instance==null) { instance = new global::Cmd.ActivitySimpleList(); ProtoReader.NoteObject(instance, source); }
             {
               global::System.Collections.Generic.List<global::Cmd.ActivitySimple> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.ActivitySimple>();
-              int num2 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               global::Cmd.ActivitySimple tmp5 = Read((global::Cmd.ActivitySimple)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(num2));
+              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -653,9 +653,9 @@ public sealed partial class SerializeInterface : TypeModel
     {
       if (!value.GetType().Equals(typeof(global::Cmd.BusinessDataList))) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.BusinessDataList), value.GetType());
       {
-        global::System.Collections.Generic.List<global::Cmd.BusinessData_Response> tmp4 = value.list;
-        if (tmp4 != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.BusinessData_Response>.Enumerator en4 = tmp4.GetEnumerator()) {
+        global::System.Collections.Generic.List<global::Cmd.BusinessData_Response> list = value.list;
+        if (list != null) {
+          using (global::System.Collections.Generic.List<global::Cmd.BusinessData_Response>.Enumerator en4 = list.GetEnumerator()) {
             while (en4.MoveNext()) { global::Cmd.BusinessData_Response tmp = en4.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
@@ -683,13 +683,13 @@ public sealed partial class SerializeInterface : TypeModel
             if (instance==null) { instance = new global::Cmd.BusinessDataList(); ProtoReader.NoteObject(instance, source); }
             {
               global::System.Collections.Generic.List<global::Cmd.BusinessData_Response> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.BusinessData_Response>();
-              int num2 = source.FieldNumber;
+              int fieldNumber = source.FieldNumber;
               // Each entry is bounded by its sub-item token. Unknown fields inside an entry stay
               // with that entry and do not leak into the list object.
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               global::Cmd.BusinessData_Response tmp5 = Read((global::Cmd.BusinessData_Response)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(num2));
+              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }

@@ -52,10 +52,10 @@ public sealed partial class SerializeInterface : TypeModel
         // written.
         if (obj.GetType() != typeof(global::Cmd.KillAction_List)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.KillAction_List), obj.GetType());
         {
-            List<global::Cmd.KillAction> _item1 = obj.list;
-            if (_item1 != null)
+            List<global::Cmd.KillAction> list = obj.list;
+            if (list != null)
             {
-                List<global::Cmd.KillAction>.Enumerator en = _item1.GetEnumerator();
+                List<global::Cmd.KillAction>.Enumerator en = list.GetEnumerator();
                 while (en.MoveNext())
                 {
                     // Tag for field 1 with wire type String is (1 << 3) | 2 = 0x0A, followed by
@@ -202,10 +202,10 @@ public sealed partial class SerializeInterface : TypeModel
     {
         if (obj.GetType() != typeof(global::Cmd.OtherTower_List)) TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.OtherTower_List), obj.GetType());
         {
-            List<global::Cmd.OtherTower_Response> _item1 = obj.list;
-            if (_item1 != null)
+            List<global::Cmd.OtherTower_Response> list = obj.list;
+            if (list != null)
             {
-                List<global::Cmd.OtherTower_Response>.Enumerator en = _item1.GetEnumerator();
+                List<global::Cmd.OtherTower_Response>.Enumerator en = list.GetEnumerator();
                 while (en.MoveNext())
                 {
                     ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
@@ -358,10 +358,10 @@ public sealed partial class SerializeInterface : TypeModel
             }
         }
         {
-            List<int> _item3 = obj.rewardlist;
-            if (_item3 != null)
+            List<int> rewardlist = obj.rewardlist;
+            if (rewardlist != null)
             {
-                List<int>.Enumerator en = _item3.GetEnumerator();
+                List<int>.Enumerator en = rewardlist.GetEnumerator();
                 // Duplicate values are written as separate entries and read back in the same
                 // order.
                 while (en.MoveNext()) { ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer); ProtoWriter.WriteInt32(en.Current, writer); }
