@@ -49,9 +49,9 @@ public sealed partial class SerializeInterface: TypeModel {
                         SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null gives every element its own new object. Passing a shared
                         // instance would merge all elements into one.
-                        global::Cmd.ItemData_Response instance1 = Read((global::Cmd.ItemData_Response) null, source);
+                        global::Cmd.ItemData_Response item = Read((global::Cmd.ItemData_Response) null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        itemDataResponseList.Add(instance1);
+                        itemDataResponseList.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // This continue skips the unknown-field handling below. Without it, the next

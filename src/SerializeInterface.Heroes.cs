@@ -58,13 +58,13 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Passing null makes the nested Read build a new element for every
                             // entry instead of merging into an earlier one.
-                            global::Cmd.GuildShopData tmp5 = Read((Cmd.GuildShopData)null, reader);
+                            global::Cmd.GuildShopData item = Read((Cmd.GuildShopData)null, reader);
                             // EndSubItem closes the length-delimited element opened by
                             // StartSubItem and restores the outer message's limit. The token must
                             // come from the matching StartSubItem, and calls must nest in order,
                             // so the outer loop resumes right after this element.
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(tmp5);
+                            tmp6.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }
@@ -479,9 +479,9 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each hero is read with null so that every entry becomes a new
                             // Hero_Response.
-                            global::Cmd.Hero_Response tmp5 = Read((Cmd.Hero_Response)null, reader);
+                            global::Cmd.Hero_Response item = Read((Cmd.Hero_Response)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(tmp5);
+                            tmp6.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }
@@ -685,9 +685,9 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                         do {
                             System.Collections.Generic.List<Cmd.HeroIdx_Request> tmp6 = oldValue;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
-                            global::Cmd.HeroIdx_Request tmp5 = Read((Cmd.HeroIdx_Request)null, reader);
+                            global::Cmd.HeroIdx_Request item = Read((Cmd.HeroIdx_Request)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(tmp5);
+                            tmp6.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }

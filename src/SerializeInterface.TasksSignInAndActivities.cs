@@ -63,8 +63,8 @@ public sealed partial class SerializeInterface : TypeModel
       {
         global::System.Collections.Generic.List<global::Cmd.TaskIdx> list = value.list;
         if (list != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.TaskIdx>.Enumerator en4 = list.GetEnumerator()) {
-            while (en4.MoveNext()) { global::Cmd.TaskIdx tmp = en4.Current; 
+          using (global::System.Collections.Generic.List<global::Cmd.TaskIdx>.Enumerator enumerator = list.GetEnumerator()) {
+            while (enumerator.MoveNext()) { global::Cmd.TaskIdx tmp = enumerator.Current; 
               // Embedded messages use the length-delimited wire type. StartSubItem and EndSubItem
               // must stay paired around the nested Write so the length prefix matches the bytes
               // written.
@@ -98,11 +98,11 @@ public sealed partial class SerializeInterface : TypeModel
               do { SubItemToken token = ProtoReader.StartSubItem(source);
               // Each element is read with a null instance, so a new object is built per entry
               // rather than reusing one.
-              global::Cmd.TaskIdx tmp5 = Read((global::Cmd.TaskIdx)null, source);
+              global::Cmd.TaskIdx item = Read((global::Cmd.TaskIdx)null, source);
               ProtoReader.EndSubItem(token, source);
               // Entries for this field that are not adjacent in the stream reach case 1 again on a
               // later pass of the outer loop.
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+              tmp.Add(item); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -206,8 +206,8 @@ public sealed partial class SerializeInterface : TypeModel
         // Entries are written in list order, and a reader rebuilds them in that same order.
         global::System.Collections.Generic.List<global::Cmd.TaskState> list = value.list;
         if (list != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.TaskState>.Enumerator en4 = list.GetEnumerator()) {
-            while (en4.MoveNext()) { global::Cmd.TaskState tmp = en4.Current; 
+          using (global::System.Collections.Generic.List<global::Cmd.TaskState>.Enumerator enumerator = list.GetEnumerator()) {
+            while (enumerator.MoveNext()) { global::Cmd.TaskState tmp = enumerator.Current; 
               ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
               Write(tmp, dest);
@@ -248,9 +248,9 @@ public sealed partial class SerializeInterface : TypeModel
               global::System.Collections.Generic.List<global::Cmd.TaskState> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.TaskState>();
               int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
-              global::Cmd.TaskState tmp5 = Read((global::Cmd.TaskState)null, source);
+              global::Cmd.TaskState item = Read((global::Cmd.TaskState)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+              tmp.Add(item); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -331,8 +331,8 @@ public sealed partial class SerializeInterface : TypeModel
       {
         global::System.Collections.Generic.List<global::Cmd.Sign> list = value.list;
         if (list != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.Sign>.Enumerator en4 = list.GetEnumerator()) {
-            while (en4.MoveNext()) { global::Cmd.Sign tmp = en4.Current; 
+          using (global::System.Collections.Generic.List<global::Cmd.Sign>.Enumerator enumerator = list.GetEnumerator()) {
+            while (enumerator.MoveNext()) { global::Cmd.Sign tmp = enumerator.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
               Write(tmp, dest);
@@ -377,9 +377,9 @@ public sealed partial class SerializeInterface : TypeModel
               global::System.Collections.Generic.List<global::Cmd.Sign> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.Sign>();
               int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
-              global::Cmd.Sign tmp5 = Read((global::Cmd.Sign)null, source);
+              global::Cmd.Sign item = Read((global::Cmd.Sign)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+              tmp.Add(item); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
           case 2: 
@@ -465,8 +465,8 @@ public sealed partial class SerializeInterface : TypeModel
       {
         global::System.Collections.Generic.List<global::Cmd.ActivitySimple> list = value.list;
         if (list != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.ActivitySimple>.Enumerator en4 = list.GetEnumerator()) {
-            while (en4.MoveNext()) { global::Cmd.ActivitySimple tmp = en4.Current; 
+          using (global::System.Collections.Generic.List<global::Cmd.ActivitySimple>.Enumerator enumerator = list.GetEnumerator()) {
+            while (enumerator.MoveNext()) { global::Cmd.ActivitySimple tmp = enumerator.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
               Write(tmp, dest);
@@ -495,9 +495,9 @@ public sealed partial class SerializeInterface : TypeModel
               global::System.Collections.Generic.List<global::Cmd.ActivitySimple> tmp = instance.list ?? new global::System.Collections.Generic.List<global::Cmd.ActivitySimple>();
               int fieldNumber = source.FieldNumber;
               do { SubItemToken token = ProtoReader.StartSubItem(source);
-              global::Cmd.ActivitySimple tmp5 = Read((global::Cmd.ActivitySimple)null, source);
+              global::Cmd.ActivitySimple item = Read((global::Cmd.ActivitySimple)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+              tmp.Add(item); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
@@ -655,8 +655,8 @@ public sealed partial class SerializeInterface : TypeModel
       {
         global::System.Collections.Generic.List<global::Cmd.BusinessData_Response> list = value.list;
         if (list != null) {
-          using (global::System.Collections.Generic.List<global::Cmd.BusinessData_Response>.Enumerator en4 = list.GetEnumerator()) {
-            while (en4.MoveNext()) { global::Cmd.BusinessData_Response tmp = en4.Current; 
+          using (global::System.Collections.Generic.List<global::Cmd.BusinessData_Response>.Enumerator enumerator = list.GetEnumerator()) {
+            while (enumerator.MoveNext()) { global::Cmd.BusinessData_Response tmp = enumerator.Current; 
               ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
               var token = ProtoWriter.StartSubItem(tmp, dest);
               Write(tmp, dest);
@@ -687,9 +687,9 @@ public sealed partial class SerializeInterface : TypeModel
               // Each entry is bounded by its sub-item token. Unknown fields inside an entry stay
               // with that entry and do not leak into the list object.
               do { SubItemToken token = ProtoReader.StartSubItem(source);
-              global::Cmd.BusinessData_Response tmp5 = Read((global::Cmd.BusinessData_Response)null, source);
+              global::Cmd.BusinessData_Response item = Read((global::Cmd.BusinessData_Response)null, source);
               ProtoReader.EndSubItem(token, source);
-              tmp.Add(tmp5); } while(source.TryReadFieldHeader(fieldNumber));
+              tmp.Add(item); } while(source.TryReadFieldHeader(fieldNumber));
             }
             continue;
         }
