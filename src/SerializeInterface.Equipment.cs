@@ -67,9 +67,9 @@ public sealed partial class SerializeInterface: TypeModel {
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
             // Unknown fields are kept as extension data on the instance, so fields this reader
-            // does not know survive a read followed by a write. The cast requires the message type
-            // to implement IExtensible.
-            source.AppendExtensionData((IExtensible) instance);
+            // does not know survive a read followed by a write. This needs the message type to
+            // implement IExtensible.
+            source.AppendExtensionData(instance);
         }
         // An empty stream, or a message with no fields, still yields an empty object, so this
         // method never returns null.
@@ -102,7 +102,7 @@ public sealed partial class SerializeInterface: TypeModel {
         }
         // Extension data is written after the known fields, replaying any unknown fields that were
         // captured when this object was read.
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -132,7 +132,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.ItemIdx_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -168,7 +168,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(downitem, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -212,7 +212,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.WearItem_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -268,7 +268,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx4, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -335,7 +335,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.MakeGem_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -382,7 +382,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx5, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -441,7 +441,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.MakeEquip_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -471,7 +471,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemnum, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Cmd.StoreItem_Request Read(global::Cmd.StoreItem_Request instance, global::ProtoBuf.ProtoReader source)
@@ -503,7 +503,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.StoreItem_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -539,7 +539,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(gemidx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Cmd.EquipGem_Request Read(global::Cmd.EquipGem_Request instance, global::ProtoBuf.ProtoReader source)
@@ -579,7 +579,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.EquipGem_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -615,7 +615,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemnum, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Cmd.ConsumeItem_Request Read(global::Cmd.ConsumeItem_Request instance, global::ProtoBuf.ProtoReader source)
@@ -655,7 +655,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.ConsumeItem_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -699,7 +699,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     /// <summary>
@@ -769,7 +769,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.EquipWash_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -792,7 +792,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Cmd.EquipCreate_Request Read(global::Cmd.EquipCreate_Request instance, global::ProtoBuf.ProtoReader source)
@@ -816,7 +816,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.EquipCreate_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -840,7 +840,7 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
             ProtoWriter.WriteInt32(itemidx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 
     private static global::Cmd.EquipBreak_Request Read(global::Cmd.EquipBreak_Request instance, global::ProtoBuf.ProtoReader source)
@@ -864,7 +864,7 @@ public sealed partial class SerializeInterface: TypeModel {
                 instance = new global::Cmd.EquipBreak_Request();
                 global::ProtoBuf.ProtoReader.NoteObject(instance, source);
             }
-            source.AppendExtensionData((IExtensible) instance);
+            source.AppendExtensionData(instance);
         }
         if (instance == null)
         {
@@ -894,6 +894,6 @@ public sealed partial class SerializeInterface: TypeModel {
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
             ProtoWriter.WriteInt32(templateidx, dest);
         }
-        ProtoWriter.AppendExtensionData((IExtensible) instance, dest);
+        ProtoWriter.AppendExtensionData(instance, dest);
     }
 }

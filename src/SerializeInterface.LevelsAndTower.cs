@@ -210,7 +210,7 @@ public sealed partial class SerializeInterface :  TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::Cmd.TowerList_Response Read(global::Cmd.TowerList_Response obj, global::ProtoBuf.ProtoReader reader)
@@ -567,7 +567,7 @@ public sealed partial class SerializeInterface :  TypeModel
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, writer);
+        global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
     
     private static global::Cmd.TowerOrder_List Read(global::Cmd.TowerOrder_List obj, global::ProtoBuf.ProtoReader reader)

@@ -96,7 +96,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         }
         // Any field number not handled above goes to the instance's extension data rather than
         // being dropped. This lets a newer sender's fields survive a read-write round trip.
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     // A message with no fields still returns a new instance, so callers never receive null from
@@ -135,7 +135,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
     }
     // Unknown fields kept from an earlier read are written after the known ones. Field order does
     // not matter to a protobuf reader.
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   /// <summary>
@@ -188,7 +188,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) logListResponse, reader);
           obj = logListResponse;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -212,7 +212,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
       ProtoBuf.ProtoWriter.WriteString(str, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.LogIdx_Request Read(Cmd.LogIdx_Request obj, ProtoBuf.ProtoReader reader)
@@ -241,7 +241,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) logIdxRequest, reader);
           obj = logIdxRequest;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -307,7 +307,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(updatetime, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.Mine_Response Read(Cmd.Mine_Response obj, ProtoBuf.ProtoReader reader)
@@ -393,7 +393,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) mineResponse, reader);
           obj = mineResponse;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -425,7 +425,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(count2, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.Mine_Request Read(Cmd.Mine_Request obj, ProtoBuf.ProtoReader reader)
@@ -461,7 +461,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) mineRequest, reader);
           obj = mineRequest;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -524,7 +524,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(getenergyts, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.SimpleRole Read(Cmd.SimpleRole obj, ProtoBuf.ProtoReader reader)
@@ -613,7 +613,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) simpleRole, reader);
           obj = simpleRole;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -643,7 +643,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.EndSubItem(token, writer);
       }
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.SimpleRole_List Read(Cmd.SimpleRole_List obj, ProtoBuf.ProtoReader reader)
@@ -685,7 +685,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) simpleRoleList, reader);
           obj = simpleRoleList;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -753,7 +753,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(type, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.ProGrd_Response Read(Cmd.ProGrd_Response obj, ProtoBuf.ProtoReader reader)
@@ -849,7 +849,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) progrdResponse, reader);
           obj = progrdResponse;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -887,7 +887,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(result, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 
   private static Cmd.ProGrd_Request Read(Cmd.ProGrd_Request obj, ProtoBuf.ProtoReader reader)
@@ -933,7 +933,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) progrdRequest, reader);
           obj = progrdRequest;
         }
-        reader.AppendExtensionData((ProtoBuf.IExtensible) obj);
+        reader.AppendExtensionData(obj);
       }
     }
     if (obj == null)
@@ -959,6 +959,6 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
       ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
       ProtoBuf.ProtoWriter.WriteInt32(requesttype, writer);
     }
-    ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
+    ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
   }
 }

@@ -48,7 +48,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteInt32(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -77,7 +77,7 @@ public sealed partial class SerializeInterface : TypeModel
         }
       }
       // Preserved unknown fields are written after all known fields.
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static global::Cmd.TaskIdxList Read(global::Cmd.TaskIdxList instance, global::ProtoBuf.ProtoReader source)
@@ -139,7 +139,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteInt32(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -216,7 +216,7 @@ public sealed partial class SerializeInterface : TypeModel
           }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -291,7 +291,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteInt32(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static global::Cmd.Sign Read(global::Cmd.Sign instance, global::ProtoBuf.ProtoReader source)
@@ -357,7 +357,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteInt32(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -423,7 +423,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteString(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     private static global::Cmd.ActivitySimple Read(global::Cmd.ActivitySimple instance, global::ProtoBuf.ProtoReader source)
@@ -475,7 +475,7 @@ public sealed partial class SerializeInterface : TypeModel
           }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -540,7 +540,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteString(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -612,7 +612,7 @@ public sealed partial class SerializeInterface : TypeModel
           ProtoWriter.WriteInt32(val, dest);
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>
@@ -665,7 +665,7 @@ public sealed partial class SerializeInterface : TypeModel
           }
         }
       }
-      ProtoWriter.AppendExtensionData((IExtensible)value, dest);
+      ProtoWriter.AppendExtensionData(value, dest);
     }
 
     /// <summary>

@@ -80,9 +80,9 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        // Unknown fields kept from an earlier read are written back after the known ones. The cast
-        // requires the type to implement IExtensible, or it throws InvalidCastException.
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        // Unknown fields kept from an earlier read are written back after the known ones. This
+        // needs the type to implement IExtensible.
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Merges fields from the stream into obj, creating it when null. A field missing from the
@@ -211,7 +211,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Same lazy-creation and unknown-field rules as the other readers. The reader does not depend
@@ -299,7 +299,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteString(str, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// A BossRole read as a list element always starts from null, so every element gets its own
@@ -391,7 +391,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// List elements and unknown fields may be interleaved. Each run of consecutive elements is
@@ -461,7 +461,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// An empty body still yields an instance, so handlers get an object even for templateidx 0.
@@ -526,7 +526,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     private static global::Cmd.WorldBossRole Read(global::Cmd.WorldBossRole obj, ProtoBuf.ProtoReader source) {
         int num;
@@ -608,7 +608,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Zero uid, skillIdx or targetUid values are absent on the wire, so after reading they keep
@@ -717,7 +717,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Scalars and nested Targets may arrive in any order. Each run of consecutive field 5 entries
@@ -848,7 +848,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                 }
             }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
     /// <summary>
     /// Reading into an existing Skill_Response adds the incoming Targets to the list it already
@@ -944,7 +944,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                     ProtoWriter.WriteInt32(num, writer);
                 }
         }
-        ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible)obj, writer);
+        ProtoWriter.AppendExtensionData(obj, writer);
     }
 }
 
