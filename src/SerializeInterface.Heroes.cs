@@ -426,9 +426,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
 
         // A null list and an empty list produce the same output, with no field 1 entries, so a
         // reader cannot tell them apart.
-        var tmp1 = obj.list;
-        if (tmp1 != null) {
-            System.Collections.Generic.List<Cmd.Hero_Response> list = (System.Collections.Generic.List<Cmd.Hero_Response>)tmp1;
+        var list = obj.list;
+        if (list != null) {
             // The List<T> enumerator throws InvalidOperationException from MoveNext if the list is
             // modified during the loop. The list must not change while it is being written.
             System.Collections.Generic.List<Cmd.Hero_Response>.Enumerator enumerator = list.GetEnumerator();
@@ -636,9 +635,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(type, writer);
         }
 
-        var tmp2 = obj.list;
-        if (tmp2 != null) {
-            System.Collections.Generic.List<Cmd.HeroIdx_Request> list = (System.Collections.Generic.List<Cmd.HeroIdx_Request>)tmp2;
+        var list = obj.list;
+        if (list != null) {
             System.Collections.Generic.List<Cmd.HeroIdx_Request>.Enumerator enumerator = list.GetEnumerator();
             try {
                 while (enumerator.MoveNext()) {
