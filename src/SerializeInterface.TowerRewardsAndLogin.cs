@@ -463,19 +463,17 @@ public sealed partial class SerializeInterface : TypeModel
                 case 1:
                     if (obj == null) { obj = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         // If the reader yields null, the current value is kept, so merging into an
                         // existing request never clears a field.
                         string tmp = reader.ReadString();
-                        list.username = tmp ?? list.username;
+                        obj.username = tmp ?? obj.username;
                         break;
                     }
                 case 2:
                     if (obj == null) { obj = new global::Cmd.LoginAC_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.password = tmp ?? list.password;
+                        obj.password = tmp ?? obj.password;
                         break;
                     }
                 default:
@@ -533,9 +531,8 @@ public sealed partial class SerializeInterface : TypeModel
                 case 2:
                     if (obj == null) { obj = new global::Cmd.LoginAC_Response(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.platuid = tmp ?? list.platuid;
+                        obj.platuid = tmp ?? obj.platuid;
                         break;
                     }
                 default:
@@ -576,9 +573,8 @@ public sealed partial class SerializeInterface : TypeModel
                 case 1:
                     if (obj == null) { obj = new global::Cmd.LoginVisitor_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.deviceid = tmp ?? list.deviceid;
+                        obj.deviceid = tmp ?? obj.deviceid;
                         break;
                     }
                 default:
@@ -646,25 +642,22 @@ public sealed partial class SerializeInterface : TypeModel
                 case 1:
                     if (obj == null) { obj = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.deviceid = tmp ?? list.deviceid;
+                        obj.deviceid = tmp ?? obj.deviceid;
                         break;
                     }
                 case 2:
                     if (obj == null) { obj = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.username = tmp ?? list.username;
+                        obj.username = tmp ?? obj.username;
                         break;
                     }
                 case 3:
                     if (obj == null) { obj = new global::Cmd.BindingVisitor_Request(); ProtoReader.NoteObject(obj, reader); }
                     {
-                        var list = obj;
                         string tmp = reader.ReadString();
-                        list.password = tmp ?? list.password;
+                        obj.password = tmp ?? obj.password;
                         break;
                     }
                 default:
