@@ -350,9 +350,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
             
         
             
-              var _item = list;
 #pragma warning disable IDE0132
-              foreach (Cmd.AshopItem subItem in _item)
+              foreach (Cmd.AshopItem subItem in list)
               {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, dest);
                 // StartSubItem and EndSubItem bracket the element so its encoded length can be
@@ -414,7 +413,6 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
               fieldNumber = source.FieldNumber;
               do
               {
-                var tmp = list;
                 // StartSubItem reads the element's length prefix and caps the reader at that many
                 // bytes. The nested Read therefore stops at the element's end, not the message's
                 // end. EndSubItem then checks that exactly that span was consumed.
@@ -424,7 +422,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
                 // their defaults.
                 var subitem = Read(default(Cmd.AshopItem), source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                tmp.Add(subitem);
+                list.Add(subitem);
               }while (source.TryReadFieldHeader(fieldNumber));
 #pragma warning restore IDE0132
 
@@ -688,7 +686,6 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
             instance = new Cmd.ChallengeData();
             ProtoBuf.ProtoReader.NoteObject(instance, source);
           }
-          var target = instance;
           // ReadString consumes the length prefix and the UTF-8 bytes together, leaving the reader
           // at the next header.
           s = source.ReadString();
@@ -696,7 +693,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           // never replaced with null.
           if (s != null)
           {
-            target.rolename = s;
+            instance.rolename = s;
           }
 
           continue;
@@ -766,9 +763,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
             
         
             
-              var _item = list;
 #pragma warning disable IDE0132
-              foreach (Cmd.ChallengeData subItem in _item)
+              foreach (Cmd.ChallengeData subItem in list)
               {
                 // Each opponent is written as its own length-delimited field 1 record, in list
                 // order. Readers rebuild the list in that same order.
@@ -813,13 +809,12 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
               fieldNumber = source.FieldNumber;
               do
               {
-                var tmp = list;
                 var token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                 // Each ChallengeData is read fresh inside its own length-bounded span, so an
                 // element's unknown fields stay on that element rather than on the list.
                 var subitem = Read(default(Cmd.ChallengeData), source);
                 global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                tmp.Add(subitem);
+                list.Add(subitem);
               }while (source.TryReadFieldHeader(fieldNumber));
 #pragma warning restore IDE0132
 
@@ -860,9 +855,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
             
         
             
-              var _item = list;
 #pragma warning disable IDE0132
-              foreach (Cmd.TeamData subItem in _item)
+              foreach (Cmd.TeamData subItem in list)
               {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
@@ -959,9 +953,8 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
             
         
             
-              var _item = list;
 #pragma warning disable IDE0132
-              foreach (Cmd.TeamData subItem in _item)
+              foreach (Cmd.TeamData subItem in list)
               {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, dest);
                 var token = global::ProtoBuf.ProtoWriter.StartSubItem(subItem, dest);
