@@ -41,7 +41,6 @@ public sealed partial class SerializeInterface: TypeModel {
                     int fieldNumber = source.FieldNumber;
                     do
                     {
-                        List<global::Cmd.ItemData_Response> itemDataResponseList = list;
                         // Each element is a length-delimited sub-message. StartSubItem limits the
                         // reader to that length, so the nested Read sees a header of zero at the
                         // element's end. EndSubItem then checks that boundary and restores the
@@ -51,7 +50,7 @@ public sealed partial class SerializeInterface: TypeModel {
                         // instance would merge all elements into one.
                         global::Cmd.ItemData_Response item = Read((global::Cmd.ItemData_Response) null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        itemDataResponseList.Add(item);
+                        list.Add(item);
                     }
                     while (source.TryReadFieldHeader(fieldNumber));
                     // This continue skips the unknown-field handling below. Without it, the next

@@ -47,7 +47,6 @@ public sealed partial class SerializeInterface : TypeModel {
 				// field 1 enters this branch again.
 				do
 				{
-					System.Collections.Generic.List<Cmd.GameRole_Reponse> list2 = list;
 					// Each element is length-prefixed. EndSubItem checks that the nested read
 					// stopped exactly at that length and leaves the reader just after the element.
 					SubItemToken token = ProtoReader.StartSubItem(source);
@@ -55,7 +54,7 @@ public sealed partial class SerializeInterface : TypeModel {
 					// instead of merging into an earlier one.
 					Cmd.GameRole_Reponse item = Read((Cmd.GameRole_Reponse)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(item);
+					list.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
@@ -118,12 +117,11 @@ public sealed partial class SerializeInterface : TypeModel {
 					instance = new Cmd.CreateGuild_Request();
 					ProtoReader.NoteObject(instance, source);
 				}
-				Cmd.CreateGuild_Request createGuild_Request3 = instance;
 				string text = source.ReadString();
 				// The null check keeps a null result from replacing the current value.
 				if (text != null)
 				{
-					createGuild_Request3.guildname = text;
+					instance.guildname = text;
 				}
 			}
 		}
@@ -335,14 +333,13 @@ public sealed partial class SerializeInterface : TypeModel {
 											instance = new Cmd.Guild_Response();
 											ProtoReader.NoteObject(instance, source);
 										}
-										Cmd.Guild_Response guild_Response8 = instance;
 										// Strings arrive length-prefixed in UTF-8. An empty string
 										// is never written by the matching Write, so it only
 										// appears when the peer sends one explicitly.
 										string text = source.ReadString();
 										if (text != null)
 										{
-											guild_Response8.notice = text;
+											instance.notice = text;
 										}
 									}
 								}
@@ -373,11 +370,10 @@ public sealed partial class SerializeInterface : TypeModel {
 								instance = new Cmd.Guild_Response();
 								ProtoReader.NoteObject(instance, source);
 							}
-							Cmd.Guild_Response guild_Response12 = instance;
 							string text2 = source.ReadString();
 							if (text2 != null)
 							{
-								guild_Response12.chairmanname = text2;
+								instance.chairmanname = text2;
 							}
 						}
 					}
@@ -398,11 +394,10 @@ public sealed partial class SerializeInterface : TypeModel {
 						instance = new Cmd.Guild_Response();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Cmd.Guild_Response guild_Response15 = instance;
 					string text3 = source.ReadString();
 					if (text3 != null)
 					{
-						guild_Response15.guildname = text3;
+						instance.guildname = text3;
 					}
 				}
 			}
@@ -561,13 +556,12 @@ public sealed partial class SerializeInterface : TypeModel {
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Cmd.Guild_Response> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Null forces a fresh Guild_Response per entry. The nested read stops at the
 					// sub-item's length.
 					Cmd.Guild_Response guild_Response = Read((Cmd.Guild_Response)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(guild_Response);
+					list.Add(guild_Response);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}
@@ -790,11 +784,10 @@ public sealed partial class SerializeInterface : TypeModel {
 					instance = new Cmd.GuildNotice_Request();
 					ProtoReader.NoteObject(instance, source);
 				}
-				Cmd.GuildNotice_Request guildNotice_Request3 = instance;
 				string text = source.ReadString();
 				if (text != null)
 				{
-					guildNotice_Request3.notice = text;
+					instance.notice = text;
 				}
 			}
 		}
@@ -950,11 +943,10 @@ public sealed partial class SerializeInterface : TypeModel {
 						instance = new Cmd.GuildApplyData();
 						ProtoReader.NoteObject(instance, source);
 					}
-					Cmd.GuildApplyData guildApplyData5 = instance;
 					string text = source.ReadString();
 					if (text != null)
 					{
-						guildApplyData5.username = text;
+						instance.username = text;
 					}
 				}
 			}
@@ -1035,12 +1027,11 @@ public sealed partial class SerializeInterface : TypeModel {
 				int fieldNumber = source.FieldNumber;
 				do
 				{
-					System.Collections.Generic.List<Cmd.GuildApplyData> list2 = list;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Null makes the nested Read create a new GuildApplyData for every entry.
 					Cmd.GuildApplyData guildApplyData = Read((Cmd.GuildApplyData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list2.Add(guildApplyData);
+					list.Add(guildApplyData);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}

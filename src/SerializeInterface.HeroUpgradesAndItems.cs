@@ -349,7 +349,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 				// same field number. A consecutive run is therefore read in one pass. A run split
 				// by other fields comes back into this case later. New elements are added after
 				// any the list already holds, not in place of them.
-				int fieldNumber = source.FieldNumber; do { var tmpList = tmp; var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmpList.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
+				int fieldNumber = source.FieldNumber; do { var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmp.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
 					break;
                 }
                 case 2:
@@ -357,7 +357,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::Cmd.ChallengeTeam_list(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var tmp = instance.list2;
 					if(tmp == null) tmp = new List<global::Cmd.Hero_Response>();
-				int fieldNumber = source.FieldNumber; do { var tmpList = tmp; var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmpList.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
+				int fieldNumber = source.FieldNumber; do { var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmp.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
 					break;
                 }
                 case 3:
@@ -365,7 +365,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
                     if (instance == null) { instance = new global::Cmd.ChallengeTeam_list(); global::ProtoBuf.ProtoReader.NoteObject(instance, source); }
 					var tmp = instance.list3;
 					if(tmp == null) tmp = new List<global::Cmd.Hero_Response>();
-				int fieldNumber = source.FieldNumber; do { var tmpList = tmp; var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmpList.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
+				int fieldNumber = source.FieldNumber; do { var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Hero_Response)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmp.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
 					break;
                 }
                 default:
@@ -545,7 +545,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 					// because a null instance is passed.
 					var tmp = instance.list;
 					if(tmp == null) tmp = new List<global::Cmd.Eqiup_MagicValue>();
-				int fieldNumber = source.FieldNumber; do { var tmpList = tmp; var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Eqiup_MagicValue)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmpList.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
+				int fieldNumber = source.FieldNumber; do { var tmpSubItem = global::ProtoBuf.ProtoReader.StartSubItem(source); var tmpNewItem = Read((global::Cmd.Eqiup_MagicValue)null, source); global::ProtoBuf.ProtoReader.EndSubItem(tmpSubItem, source); tmp.Add(tmpNewItem); } while(source.TryReadFieldHeader(fieldNumber));
 					break;
                 }
                 default:

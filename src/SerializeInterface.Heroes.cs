@@ -50,7 +50,6 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                         // under its own header.
                         int field = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<Cmd.GuildShopData> tmp6 = oldValue;
                             // StartSubItem reads the element's length prefix and limits the nested
                             // Read to that many bytes. The nested ReadFieldHeader returns 0 at
                             // that limit, which ends the element's loop without ending the outer
@@ -64,7 +63,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
                             // come from the matching StartSubItem, and calls must nest in order,
                             // so the outer loop resumes right after this element.
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(item);
+                            oldValue.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }
@@ -474,13 +473,12 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
 
                         int field = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<Cmd.Hero_Response> tmp6 = oldValue;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             // Each hero is read with null so that every entry becomes a new
                             // Hero_Response.
                             global::Cmd.Hero_Response item = Read((Cmd.Hero_Response)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(item);
+                            oldValue.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }
@@ -681,11 +679,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel {
 
                         int field = reader.FieldNumber;
                         do {
-                            System.Collections.Generic.List<Cmd.HeroIdx_Request> tmp6 = oldValue;
                             ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                             global::Cmd.HeroIdx_Request item = Read((Cmd.HeroIdx_Request)null, reader);
                             ProtoBuf.ProtoReader.EndSubItem(token, reader);
-                            tmp6.Add(item);
+                            oldValue.Add(item);
                         } while (reader.TryReadFieldHeader(field));
                         break;
                     }

@@ -198,8 +198,7 @@ public sealed partial class SerializeInterface :  TypeModel
         // order.
         if ((list = obj.list) != null)
         {
-            global::System.Collections.Generic.List<global::Cmd.Tower_Response> listValue = list;
-            foreach (global::Cmd.Tower_Response val in listValue)
+            foreach (global::Cmd.Tower_Response val in list)
             {
                 // Every element is a length-delimited sub-message. StartSubItem reserves room for
                 // the length and EndSubItem fills it in, so the two must always pair up around the
@@ -297,10 +296,9 @@ public sealed partial class SerializeInterface :  TypeModel
         global::System.Collections.Generic.List<int> list;
         if ((list = obj.list) != null)
         {
-            global::System.Collections.Generic.List<int> listValue = list;
             // Values are written unpacked, one header per value, so a list of three ints costs
             // three tags. The reader still takes the packed form from other senders.
-            foreach (int val0 in listValue)
+            foreach (int val0 in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
                 global::ProtoBuf.ProtoWriter.WriteInt32(val0, writer);
@@ -558,8 +556,7 @@ public sealed partial class SerializeInterface :  TypeModel
         // 1 and written in list order.
         if ((list = obj.list) != null)
         {
-            global::System.Collections.Generic.List<global::Cmd.TowerOrder> listValue = list;
-            foreach (global::Cmd.TowerOrder val in listValue)
+            foreach (global::Cmd.TowerOrder val in list)
             {
                 global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(val, writer);

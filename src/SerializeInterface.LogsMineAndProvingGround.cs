@@ -25,12 +25,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) log_Response, reader);
           obj = log_Response;
         }
-        Cmd.Log_Response log_Response1 = obj;
         // Only a non-null string is assigned; a null keeps whatever the instance already holds. A
         // present but zero-length string is assigned.
         string str = reader.ReadString();
         if (str != null)
-          log_Response1.logidx = str;
+          obj.logidx = str;
       }
       else if (num == 2)
       {
@@ -40,10 +39,9 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) log_Response, reader);
           obj = log_Response;
         }
-        Cmd.Log_Response log_Response2 = obj;
         string str = reader.ReadString();
         if (str != null)
-          log_Response2.rolename = str;
+          obj.rolename = str;
       }
       else if (num == 3)
       {
@@ -168,7 +166,6 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         // so an unrelated field is left for the outer loop.
         do
         {
-          List<Cmd.Log_Response> log_ResponseList1 = log_ResponseList;
           // Each element is a length-delimited sub-message. StartSubItem limits the reader to that
           // length, and EndSubItem must run before the next header is read.
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -176,7 +173,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           // An empty sub-message still yields a non-null element.
           Cmd.Log_Response log_Response = SerializeInterface.Read((Cmd.Log_Response) null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          log_ResponseList1.Add(log_Response);
+          log_ResponseList.Add(log_Response);
         }
         while (reader.TryReadFieldHeader(fieldNumber));
       }
@@ -228,10 +225,9 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) logIdxRequest, reader);
           obj = logIdxRequest;
         }
-        Cmd.LogIdx_Request logIdxRequest1 = obj;
         string str = reader.ReadString();
         if (str != null)
-          logIdxRequest1.logidx = str;
+          obj.logidx = str;
       }
       else
       {
@@ -570,10 +566,9 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
           ProtoBuf.ProtoReader.NoteObject((object) simpleRole, reader);
           obj = simpleRole;
         }
-        Cmd.SimpleRole simpleRole1 = obj;
         string str = reader.ReadString();
         if (str != null)
-          simpleRole1.rolename = str;
+          obj.rolename = str;
       }
       else if (num == 5)
       {
@@ -669,11 +664,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
         int fieldNumber = reader.FieldNumber;
         do
         {
-          List<Cmd.SimpleRole> roleList1 = roleList;
           ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
           Cmd.SimpleRole simpleRole = SerializeInterface.Read((Cmd.SimpleRole) null, reader);
           ProtoBuf.ProtoReader.EndSubItem(token, reader);
-          roleList1.Add(simpleRole);
+          roleList.Add(simpleRole);
         }
         while (reader.TryReadFieldHeader(fieldNumber));
       }

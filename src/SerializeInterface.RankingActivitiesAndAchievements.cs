@@ -271,11 +271,10 @@ using Cmd;
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.RankingList), obj.GetType());
     }
     {
-      var tmp = obj.list;
+      var list = obj.list;
       // A null list and an empty list both write nothing, so the reader cannot tell them apart.
-      if(tmp != null)
+      if(list != null)
       {
-        global::System.Collections.Generic.List<global::Cmd.RankingData> list = tmp;
         // Every element must be non-null, because Write calls GetType on it.
         foreach (var item in list)
         {
@@ -532,10 +531,9 @@ using Cmd;
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.ActivityList), obj.GetType());
     }
     {
-      var tmp = obj.list;
-      if(tmp != null)
+      var list = obj.list;
+      if(list != null)
       {
-        global::System.Collections.Generic.List<global::Cmd.ActivityData> list = tmp;
         foreach (var item in list)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -748,10 +746,9 @@ using Cmd;
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.AchieveList), obj.GetType());
     }
     {
-      var tmp = obj.list;
-      if(tmp != null)
+      var list = obj.list;
+      if(list != null)
       {
-        global::System.Collections.Generic.List<global::Cmd.AchieveData> list = tmp;
         foreach (var item in list)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
@@ -883,10 +880,9 @@ using Cmd;
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::Cmd.AchieveList_Request), obj.GetType());
     }
     {
-      var tmp = obj.list;
-      if(tmp != null)
+      var list = obj.list;
+      if(list != null)
       {
-        global::System.Collections.Generic.List<global::Cmd.Achieve_Request> list = tmp;
         foreach (var item in list)
         {
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);

@@ -555,12 +555,11 @@ public sealed partial class SerializeInterface : TypeModel
 					instance = new Cmd.NewbieGuideData();
 					ProtoReader.NoteObject(instance, source);
 				}
-				Cmd.NewbieGuideData target = instance;
 				string text = source.ReadString();
 				// A null string leaves any key already on the instance unchanged.
 				if (text != null)
 				{
-					target.key = text;
+					instance.key = text;
 				}
 			}
 			else
@@ -646,13 +645,12 @@ public sealed partial class SerializeInterface : TypeModel
 				// pass.
 				do
 				{
-					List<Cmd.NewbieGuideData> list = items;
 					SubItemToken token = ProtoReader.StartSubItem(source);
 					// Passing null makes the nested Read build a fresh item for every entry, so
 					// entries never share an instance.
 					Cmd.NewbieGuideData item = Read((Cmd.NewbieGuideData)null, source);
 					ProtoReader.EndSubItem(token, source);
-					list.Add(item);
+					items.Add(item);
 				}
 				while (source.TryReadFieldHeader(fieldNumber));
 			}

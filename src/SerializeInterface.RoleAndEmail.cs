@@ -617,8 +617,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		// case.
 		if (list != null)
 		{
-			System.Collections.Generic.List<Cmd.EmailItem_Response> list2 = list;
-			using (System.Collections.Generic.List<Cmd.EmailItem_Response>.Enumerator enumerator = list2.GetEnumerator())
+			using (System.Collections.Generic.List<Cmd.EmailItem_Response>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{
@@ -826,8 +825,7 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		System.Collections.Generic.List<Cmd.Email_Response> list = obj.list;
 		if (list != null)
 		{
-			System.Collections.Generic.List<Cmd.Email_Response> list2 = list;
-			using (System.Collections.Generic.List<Cmd.Email_Response>.Enumerator enumerator = list2.GetEnumerator())
+			using (System.Collections.Generic.List<Cmd.Email_Response>.Enumerator enumerator = list.GetEnumerator())
 			{
 				while (enumerator.MoveNext())
 				{

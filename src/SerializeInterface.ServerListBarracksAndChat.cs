@@ -33,13 +33,12 @@
 						value = new global::Cmd.Balance_Request();
 						global::ProtoBuf.ProtoReader.NoteObject(value, source);
 					}
-					global::Cmd.Balance_Request target = value;
 					string text = source.ReadString();
 					// The version is assigned only when ReadString gives a non-null result, so a
 					// null keeps the value the object already had.
 					if (text != null)
 					{
-						target.version = text;
+						value.version = text;
 					}
 				}
 			}
@@ -124,11 +123,10 @@
 								value = new global::Cmd.Balance_Reponse.Server();
 								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
-							global::Cmd.Balance_Reponse.Server target = value;
 							string text = source.ReadString();
 							if (text != null)
 							{
-								target.name = text;
+								value.name = text;
 							}
 						}
 					}
@@ -755,11 +753,10 @@
 							value = new global::ChatProtocol.ChatToRole_Request();
 							global::ProtoBuf.ProtoReader.NoteObject(value, source);
 						}
-						global::ChatProtocol.ChatToRole_Request target = value;
 						string text = source.ReadString();
 						if (text != null)
 						{
-							target.message = text;
+							value.message = text;
 						}
 					}
 				}
@@ -869,11 +866,10 @@
 								}
 								// Field 4 fills message and field 3 fills rolename. The two string
 								// branches differ only in the target member.
-								global::ChatProtocol.ChatToRole_Response messageTarget = value;
 								string messageText = source.ReadString();
 								if (messageText != null)
 								{
-									messageTarget.message = messageText;
+									value.message = messageText;
 								}
 							}
 						}
@@ -884,11 +880,10 @@
 								value = new global::ChatProtocol.ChatToRole_Response();
 								global::ProtoBuf.ProtoReader.NoteObject(value, source);
 							}
-							global::ChatProtocol.ChatToRole_Response nameTarget = value;
 							string nameText = source.ReadString();
 							if (nameText != null)
 							{
-								nameTarget.rolename = nameText;
+								value.rolename = nameText;
 							}
 						}
 					}

@@ -416,7 +416,6 @@ public sealed partial class SerializeInterface : TypeModel  {
                     // pass. An element of the same field that arrives after some other field comes
                     // back through the switch and enters this case again.
                     do {
-                        List<global::Cmd.BossRole> items = list;
                         // StartSubItem reads the element's length prefix and limits the nested
                         // Read to that many bytes. EndSubItem then checks that exactly that span
                         // was consumed, so a short or overlong element body fails here instead of
@@ -426,7 +425,7 @@ public sealed partial class SerializeInterface : TypeModel  {
                         // for every element, even when two elements carry identical values.
                         global::Cmd.BossRole objValue = Read(default(global::Cmd.BossRole), source);
                         ProtoReader.EndSubItem(token, source);
-                        items.Add(objValue);
+                        list.Add(objValue);
                     } while(source.TryReadFieldHeader(field));
                     obj = tmp;
                     break;
@@ -777,13 +776,12 @@ public sealed partial class SerializeInterface : TypeModel  {
                     if(list == default(List<global::Cmd.Skill_Response.Target>)) list = new List<global::Cmd.Skill_Response.Target>();
                     int field = source.FieldNumber;
                     do {
-                        List<global::Cmd.Skill_Response.Target> items = list;
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                         // Nested Targets are read by this same method, so each level of
                         // triggerlist nesting adds one call frame while reading.
                         global::Cmd.Skill_Response.Target objValue = Read(default(global::Cmd.Skill_Response.Target), source);
                         ProtoReader.EndSubItem(token, source);
-                        items.Add(objValue);
+                        list.Add(objValue);
                     } while(source.TryReadFieldHeader(field));
                     obj = tmp;
                     break;
@@ -898,11 +896,10 @@ public sealed partial class SerializeInterface : TypeModel  {
                     if(list == default(List<global::Cmd.Skill_Response.Target>)) list = new List<global::Cmd.Skill_Response.Target>();
                     int field = source.FieldNumber;
                     do {
-                        List<global::Cmd.Skill_Response.Target> items = list;
                         ProtoBuf.SubItemToken token = ProtoReader.StartSubItem(source);
                         global::Cmd.Skill_Response.Target objValue = Read(default(global::Cmd.Skill_Response.Target), source);
                         ProtoReader.EndSubItem(token, source);
-                        items.Add(objValue);
+                        list.Add(objValue);
                     } while(source.TryReadFieldHeader(field));
                     obj = tmp;
                     break;
