@@ -370,10 +370,10 @@ public sealed partial class SerializeInterface : TypeModel {
 								instance = new Cmd.Guild_Response();
 								ProtoReader.NoteObject(instance, source);
 							}
-							string text2 = source.ReadString();
-							if (text2 != null)
+							string text = source.ReadString();
+							if (text != null)
 							{
-								instance.chairmanname = text2;
+								instance.chairmanname = text;
 							}
 						}
 					}
@@ -394,10 +394,10 @@ public sealed partial class SerializeInterface : TypeModel {
 						instance = new Cmd.Guild_Response();
 						ProtoReader.NoteObject(instance, source);
 					}
-					string text3 = source.ReadString();
-					if (text3 != null)
+					string text = source.ReadString();
+					if (text != null)
 					{
-						instance.guildname = text3;
+						instance.guildname = text;
 					}
 				}
 			}

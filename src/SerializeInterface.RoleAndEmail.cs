@@ -562,13 +562,13 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 		{
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(Cmd.Email_Response), obj.GetType());
 		}
-		string text = obj.emailidx;
+		string emailidx = obj.emailidx;
 		// Both null and "" are skipped, so after a round trip an empty string cannot be told apart
 		// from one that was never set.
-		if (text != null && text != "")
+		if (emailidx != null && emailidx != "")
 		{
 			ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
-			ProtoWriter.WriteString(text, dest);
+			ProtoWriter.WriteString(emailidx, dest);
 		}
 		int num = obj.uid;
 		if (num != 0)
@@ -588,11 +588,11 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 			ProtoWriter.WriteFieldHeader(4, WireType.String, dest);
 			ProtoWriter.WriteString(sname, dest);
 		}
-		string text3 = obj.text;
-		if (text3 != null && text3 != "")
+		string text = obj.text;
+		if (text != null && text != "")
 		{
 			ProtoWriter.WriteFieldHeader(5, WireType.String, dest);
-			ProtoWriter.WriteString(text3, dest);
+			ProtoWriter.WriteString(text, dest);
 		}
 		string title = obj.title;
 		if (title != null && title != "")
@@ -736,10 +736,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 										obj = new Cmd.Email_Response();
 										ProtoReader.NoteObject(obj, reader);
 									}
-									string text4 = reader.ReadString();
-									if (text4 != null)
+									string text = reader.ReadString();
+									if (text != null)
 									{
-										obj.title = text4;
+										obj.title = text;
 									}
 								}
 							}
@@ -750,10 +750,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 									obj = new Cmd.Email_Response();
 									ProtoReader.NoteObject(obj, reader);
 								}
-								string text3 = reader.ReadString();
-								if (text3 != null)
+								string text = reader.ReadString();
+								if (text != null)
 								{
-									obj.text = text3;
+									obj.text = text;
 								}
 							}
 						}
@@ -764,10 +764,10 @@ public sealed partial class SerializeInterface : ProtoBuf.Meta.TypeModel
 								obj = new Cmd.Email_Response();
 								ProtoReader.NoteObject(obj, reader);
 							}
-							string text2 = reader.ReadString();
-							if (text2 != null)
+							string text = reader.ReadString();
+							if (text != null)
 							{
-								obj.sname = text2;
+								obj.sname = text;
 							}
 						}
 					}
