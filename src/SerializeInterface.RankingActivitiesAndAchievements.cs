@@ -324,13 +324,13 @@ using Cmd;
               // StartSubItem reads the element's length prefix and limits the nested Read to that
               // many bytes. EndSubItem then checks that the span was fully consumed before the
               // outer read continues.
-              var token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Cmd.RankingData tmp9;
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              global::Cmd.RankingData item;
               // Passing null makes every element a new object, even if two elements have identical
               // contents.
-              tmp9 = Read((global::Cmd.RankingData)null, reader);
-              global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              list.Add(tmp9);
+              item = Read((global::Cmd.RankingData)null, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              list.Add(item);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -569,11 +569,11 @@ using Cmd;
           {
             int _fieldNumber = reader.FieldNumber;
             do {
-              var token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Cmd.ActivityData tmp9;
-              tmp9 = Read((global::Cmd.ActivityData)null, reader);
-              global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              list.Add(tmp9);
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              global::Cmd.ActivityData item;
+              item = Read((global::Cmd.ActivityData)null, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              list.Add(item);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -784,11 +784,11 @@ using Cmd;
           {
             int _fieldNumber = reader.FieldNumber;
             do {
-              var token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Cmd.AchieveData tmp9;
-              tmp9 = Read((global::Cmd.AchieveData)null, reader);
-              global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              list.Add(tmp9);
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              global::Cmd.AchieveData item;
+              item = Read((global::Cmd.AchieveData)null, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              list.Add(item);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
@@ -918,11 +918,11 @@ using Cmd;
           {
             int _fieldNumber = reader.FieldNumber;
             do {
-              var token10 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-              global::Cmd.Achieve_Request tmp9;
-              tmp9 = Read((global::Cmd.Achieve_Request)null, reader);
-              global::ProtoBuf.ProtoReader.EndSubItem(token10, reader);
-              list.Add(tmp9);
+              var token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+              global::Cmd.Achieve_Request item;
+              item = Read((global::Cmd.Achieve_Request)null, reader);
+              global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
+              list.Add(item);
             } while (reader.TryReadFieldHeader(_fieldNumber));
           }
           continue;
